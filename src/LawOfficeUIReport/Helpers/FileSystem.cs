@@ -145,11 +145,8 @@ namespace LawOfficeUIReport.Helpers
         /// <param name="fileInfo">System.IO.FileInfo object whose file will be deleted.</param>
         public static void DeleteFile(System.IO.FileInfo fileInfo)
         {
-            // Setando o atributo para "Normal"
-            fileInfo.Attributes = fileInfo.Attributes & ~System.IO.FileAttributes.ReadOnly;
-
-            // Apaga o arquivo especificado
-            try { fileInfo.Delete(); }
+            // Setando o atributo para "Normal" e apagando o arquivo especificado
+            try { fileInfo.Attributes = fileInfo.Attributes & ~System.IO.FileAttributes.ReadOnly; fileInfo.Delete(); }
             catch { /* Não faz nada! */ }
         }
 
