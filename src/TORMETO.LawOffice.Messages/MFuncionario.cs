@@ -1,0 +1,7 @@
+namespace TORMETO.LawOffice.Messages
+{
+    /// <summary>Funcionário.</summary>
+    public class MFuncionario
+    {
+    }
+}
