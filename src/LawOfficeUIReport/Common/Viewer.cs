@@ -11,7 +11,6 @@ using DataDynamics.ActiveReports.Export.Xls;
 using DataDynamics.ActiveReports.Toolbar;
 using DataDynamics.ActiveReports.Viewer;
 using DataDynamics.ActiveReports.Document;
-using TORMETO.Shadow;
 using TORMETO.LawOffice.Messages;
 
 namespace LawOfficeUIReport.Common

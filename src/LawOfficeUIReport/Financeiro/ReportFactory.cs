@@ -9,7 +9,6 @@ using DataDynamics.ActiveReports.Viewer;
 using LawOfficeUIReport.Financeiro.NotaDespesas.Anexos;
 using LawOfficeUIReport.Financeiro.NotaDespesas;
 using LawOfficeUIReport.Common;
-using LawOfficeMessages.Model.Documentos.Anexos;
 using TORMETO.LawOffice.Messages;
 using System.Drawing;
 using System.Linq;
@@ -223,7 +222,7 @@ namespace LawOfficeUIReport.Financeiro
                     // With no exportPath the report is shown on screen and null is returned.
                     if (string.IsNullOrEmpty(exportPath))
                     {
-                        LawOfficeUIReport.Common.Viewer.ShowReport(customReport, "Nota de Honorários");
+                        LawOfficeUIReport.Common.Viewer.ShowReport(customReport, "Nota de Honorários", null);
                     }
                     else
                     {
@@ -572,7 +571,7 @@ namespace LawOfficeUIReport.Financeiro
                             page.DrawText(text, posX, posY, textBlock.Width, textBlock.Height);
                         }
 
-                    }, null);
+                    }, null, null);
                 }
             }
         }

@@ -8,6 +8,9 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas
 {
 	public class TemplateDespesasBase : DataDynamics.ActiveReports.ActiveReport
 	{
+		/// <summary>Onde o detalhe de despesas mostra o total: no fim de cada caso ou no fim do relatório.</summary>
+		public enum enumTipoSumario { NoFinalDoCaso = 1, NoFinalDoRelatorio = 2 }
+
 		/// <summary>
 		/// Cultures are shared by all instances and created once. Passing false means user
 		/// overrides from the machine's regional settings are ignored.

@@ -7,7 +7,6 @@ using DataDynamics.ActiveReports;
 using LawOfficeUIReport.Financeiro.NotaDespesas.Anexos;
 using LawOfficeUIReport.Financeiro.NotaDespesas.Capa;
 using LawOfficeUIReport.Financeiro.NotaDespesas.Details;
-using LawOfficeUIReport.Financeiro.TemplateReport;
 using TORMETO.LawOffice.Messages;
 
 namespace LawOfficeUIReport.Financeiro.NotaDespesas
@@ -127,7 +126,7 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas
                 if(defaultNode.SelectNodes("./RESUMOVALORES/RESUMOSERVICOS/VALOR/*").Count > 0)
                 {
                     subProfessionalServices.DataField = "./RESUMOVALORES/RESUMOSERVICOS/VALOR";
-                    subProfessionalServices.Report = new LawOfficeUIReport.Financeiro.Invoices.Services.ProfessionalServices 
+                    subProfessionalServices.Report = new LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.ResumoValores.ProfessionalServices 
                         { 
                             ModeloAUtilizar = ModeloAUtilizar, 
                             MoedaSaida = MoedaSaida
@@ -135,19 +134,19 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas
                 }                
                 
                 subInstructions.DataField = "./INSTRUCOES/PARAPAGAMENTO";
-                subInstructions.Report = new InstructionsTemplate { ModeloAUtilizar = ModeloAUtilizar };
+                subInstructions.Report = new LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Instructions.InstructionsTemplate { ModeloAUtilizar = ModeloAUtilizar };
 
                 subTotalizacao.DataField = "./DESPESAS/TOTALIZACAO/TOTAL";
                 subTotalizacao.Report = new PorTotalizacao { ModeloAUtilizar = ModeloAUtilizar, MoedaSaida = MoedaSaida };
 
                 subObs.DataField = ".";
-                subObs.Report = new Observation { ModeloAUtilizar = ModeloAUtilizar };
+                subObs.Report = new LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Instructions.Observation { ModeloAUtilizar = ModeloAUtilizar };
             }
             
             picture1.Image = Logo;
 
             this.subCompanyInfo.DataField = "./EMISSOR/ESCRITORIO";
-            this.subCompanyInfo.Report = new CompanyInfoHeader();
+            this.subCompanyInfo.Report = new LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.CompanyInfoHeader();
 
             this.srRelatorioAnexos.DataField = "./ANEXOS/LANCAMENTOS";
             // Stays null until groupHeader3_Format finds ./ANEXOS/LANCAMENTOS for the current
@@ -198,7 +197,7 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas
                 if (isDetailNodeExists("./OBS"))
                 {
                     this.subObs.Visible = true;
-                    subObs.Report = new Observation { ModeloAUtilizar = ModeloAUtilizar, TraducaoXML = TraducaoXML };
+                    subObs.Report = new LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Instructions.Observation { ModeloAUtilizar = ModeloAUtilizar, TraducaoXML = TraducaoXML };
                 }
                 else
                 {

@@ -14,6 +14,9 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios
     /// </summary>
     public class TemplateHonorariosBase : ActiveReport
     {
+        /// <summary>Sumário por funcionário [1] ou por valor [2].</summary>
+        public enum enumTipoSumario { PorFuncionario = 1, PorValor = 2 }
+
         private static CultureInfo culturaPTBR = new CultureInfo("pt-br", false);
         private static CultureInfo culturaENUS = new CultureInfo("en-US", false);
         private static CultureInfo culturaEURO = new CultureInfo("de-AT", false);

@@ -4,6 +4,9 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios
 {
     public class TemplateHonorariosTraducao : TemplateHonorariosBase
     {
+        /// <summary>Itens de tradução (IDDOMINIO) dos sumários por funcionário.</summary>
+        public enum IdentificadorItem { Valor = 13, TempoTrabalhadoPorFunc = 18, HorasPorFuncionario = 19, Horas = 20 }
+
         public string Parametros { get; set; }
 
         public virtual XmlNode TraducaoXML { get; set; }

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using DataDynamics.ActiveReports;
-using LawOfficeUI;
 
 namespace LawOfficeUIReport.Financeiro.NotaDespesas.Capa
 {

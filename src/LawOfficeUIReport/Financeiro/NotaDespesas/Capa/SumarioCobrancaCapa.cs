@@ -60,7 +60,7 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Capa
             if (isNodeExists("IMPOSTOS/IMPOSTO"))
             {
                 subTaxaServices.DataField = "IMPOSTOS/IMPOSTO";
-                subTaxaServices.Report = new SumarioTaxasCapa() { ModeloAUtilizar = ModeloAUtilizar, TraducaoXML = TraducaoXML, MoedaSaida = MoedaSaida };
+                subTaxaServices.Report = new SummaryOfTaxes() { ModeloAUtilizar = ModeloAUtilizar, TraducaoXML = TraducaoXML, MoedaSaida = MoedaSaida };
             }
             else
             {

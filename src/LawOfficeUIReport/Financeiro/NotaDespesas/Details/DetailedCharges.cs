@@ -5,7 +5,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.ComponentModel;
 using System.Xml;
-using LawOfficeMessages;
 
 namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
 {

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Text;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using LawOfficeMessages;
-using LawOfficeUICommon;
 
 namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
 {
@@ -13,7 +11,7 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
     /// Expense list grouped by staff name, with a per-name subtotal footer, a grand total footer,
     /// or neither, chosen by TipoSumario.
     /// </summary>
-    public class DetailedChargesByProf : LawOfficeUIReport.Financeiro.NotaDespesas.Details.TemplateDespesasTraducao, LawOfficeUIReport.Financeiro.NotaDespesas.Details.ITemplateDetalheDespesaCaso
+    public class DetailedChargesByProf : LawOfficeUIReport.Financeiro.NotaDespesas.TemplateDespesasTraducao, LawOfficeUIReport.Financeiro.NotaDespesas.ITemplateDetalheDespesaCaso
     {
         public string MoedaSaida { get; set; }
 

@@ -11,7 +11,7 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
 	/// <summary>
 	/// Summary description for DetailedChargesCustomCols.
 	/// </summary>
-	public class DetailedChargesCustomCols : TemplateDespesasTraducao, LawOfficeUIReport.Financeiro.ITemplateDetalheDespesaCaso
+	public class DetailedChargesCustomCols : TemplateDespesasTraducao, LawOfficeUIReport.Financeiro.NotaDespesas.ITemplateDetalheDespesaCaso
 	{
 
 		public string MoedaSaida { get; set; }

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Xml;
-using LawOfficeMessages;
-using LawOfficeUICommon;
 
 namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
 {
@@ -13,7 +11,7 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
     /// Sums expense totals from one child subreport per case group into ValorTotalReport, which the
     /// parent statement reads after rendering.
     /// </summary>
-    public class Matters : LawOfficeUIReport.Financeiro.NotaDespesas.Details.TemplateDespesasTraducao, LawOfficeUIReport.Financeiro.NotaDespesas.Details.ITemplateDetalheDespesaCaso
+    public class Matters : LawOfficeUIReport.Financeiro.NotaDespesas.TemplateDespesasTraducao, LawOfficeUIReport.Financeiro.NotaDespesas.ITemplateDetalheDespesaCaso
     {
         private PageHeader pageHeader;
         private Detail detail;

@@ -142,7 +142,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             }
 
 
-            switch( subRpt1.Report != null ? ( ( ITemplateDetalheCaso ) ( subRpt1.Report ) ).TipoGrupamentoUsado : default(GrupamentoPorCasoContrato) )
+            switch( subRpt1.Report != null ? (GrupamentoPorCasoContrato)( ( ITemplateDetalheCaso ) ( subRpt1.Report ) ).TipoGrupamentoUsado : default(GrupamentoPorCasoContrato) )
             {
                 case GrupamentoPorCasoContrato.GrupamentoCaso:
                     // Minutes and value are stacked at the right edge with a 0.01 margin. The

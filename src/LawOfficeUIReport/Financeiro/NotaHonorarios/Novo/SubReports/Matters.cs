@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.XPath;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using LawOfficeUICommon;
 
 namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
 {

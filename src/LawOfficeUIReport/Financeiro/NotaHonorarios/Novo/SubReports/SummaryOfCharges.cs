@@ -12,7 +12,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
     /// Summary block of the fee invoice: gross, discount, advances, taxes, net and the client's
     /// share, bound to NOTA records.
     /// </summary>
-    public class SummaryOfCharges : LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.TemplateHonorariosTraducao
+    public class SummaryOfCharges : LawOfficeUIReport.Financeiro.NotaHonorarios.TemplateHonorariosTraducao
     {
         private DataDynamics.ActiveReports.PageHeader pageHeader;
         private DataDynamics.ActiveReports.Detail detail;

@@ -6,7 +6,6 @@ using System.Text;
 using System.Xml;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using LawOfficeUIReport.RelatorioLivre;
 
 namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
 {
@@ -76,7 +75,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                 this.subTaxaServices.DataField = "IMPOSTOS/IMPOSTO";
 
                 // seta para o próximo report a ser executado este atributo para uso do subreport subTaxaService para ser personalizado Eua ou Tej
-                this.subTaxaServices.Report = new SummaryOfTaxesCapa() { ModeloAUtilizar = this.ModeloAUtilizar, TraducaoXML = this.TraducaoXML, MoedaSaida = this.MoedaSaida };
+                this.subTaxaServices.Report = new SummaryOfTaxes() { ModeloAUtilizar = this.ModeloAUtilizar, TraducaoXML = this.TraducaoXML, MoedaSaida = this.MoedaSaida };
             }
             else
             {

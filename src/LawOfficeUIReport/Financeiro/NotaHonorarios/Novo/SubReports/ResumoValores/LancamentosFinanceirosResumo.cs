@@ -4,14 +4,8 @@ using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Xml;
 using System.Windows.Forms;
-using PCA.BaseTools;
-using PCA.Utils;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using PCA.CtrlUserInterface.Laws;
-using LawOfficeUICommon.Laws;
-using LawOfficeMessages;
-using LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.Interfaces;
 
 namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.ResumoValores
 {

@@ -11,7 +11,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.ResumoValo
 	/// amount heading, the detail prints one DESCRICAO/VALOR row per record, and the group footer
 	/// prints the subtotal.
 	/// </summary>
-	public class ProfessionalServices : LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.TemplateHonorariosTraducao
+	public class ProfessionalServices : LawOfficeUIReport.Financeiro.NotaHonorarios.TemplateHonorariosTraducao
 	{
 		private DataDynamics.ActiveReports.PageHeader pageHeader;
 		private DataDynamics.ActiveReports.Detail detail;

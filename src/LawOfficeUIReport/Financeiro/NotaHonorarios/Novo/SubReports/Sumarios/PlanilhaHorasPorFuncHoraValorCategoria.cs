@@ -4,11 +4,7 @@ using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Linq;
-using TORMETO.Reports;
 using System.Xml;
-using TORMETO.BaseForms;
-using LocalizeGlobalCulture;
-using LawOfficeMessages;
 
 namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 {

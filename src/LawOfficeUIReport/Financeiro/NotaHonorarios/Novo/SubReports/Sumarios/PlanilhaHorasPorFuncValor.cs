@@ -8,10 +8,7 @@ using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
-using LawOfficeMessages;
-using LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.Dados;
 using LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports;
-using LawOfficeUIReport.Misc;
 
 using Resources = LawOfficeUIReport.Properties.Resources;
 #endregion

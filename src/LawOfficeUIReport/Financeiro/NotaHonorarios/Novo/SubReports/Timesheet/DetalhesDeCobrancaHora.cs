@@ -6,12 +6,11 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Text;
 using System.Threading;
-using LawOffice.Win.Forms.UserControl;
 
 
 namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet
 {
-	public class DetalhesDeCobrancaHora : TemplateHonorariosTraducao, LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet.ITemplateDetalheValorMinutos
+	public class DetalhesDeCobrancaHora : TemplateHonorariosTraducao, LawOfficeUIReport.Financeiro.NotaHonorarios.ITemplateDetalheValorMinutos
 	{
 		private DataDynamics.ActiveReports.PageHeader pageHeader;
 		private DataDynamics.ActiveReports.Detail detail;

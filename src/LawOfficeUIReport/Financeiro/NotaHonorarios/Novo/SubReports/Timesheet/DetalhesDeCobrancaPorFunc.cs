@@ -4,13 +4,8 @@ using System.Linq;
 using System.Text;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using LawOfficeUICommon;
-using PCA.ApplicationBlocks.Web.Infra;
-using PCA.Shared;
 using System.Xml;
 using System.Threading;
-using LawOfficeUICommon.Parameters;
-using LawOfficeUICommon.Util.String;
 
 namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet
 {

@@ -5,8 +5,6 @@ using System.Threading;
 using System.Xml;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using PCA.BaseTools;
-using PCA.Controls;
 
 namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet
 {

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Threading;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using Bll.DTO;
 
 namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet {
     /// <summary>
