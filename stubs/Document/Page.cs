@@ -31,8 +31,10 @@ namespace DataDynamics.ActiveReports.Document
             using (var bmp = new Bitmap(1, 1))
             using (var g = Graphics.FromImage(bmp))
             {
-                g.PageUnit = GraphicsUnit.Inch;
-                return g.MeasureString(text ?? "", font, new SizeF(width, float.MaxValue), format);
+                // Measured in pixels (Mono's GDI+ ignores PageUnit when measuring), returned in inches.
+                g.PageUnit = GraphicsUnit.Pixel;
+                var px = g.MeasureString(text ?? "", font, new SizeF(width * g.DpiX, 100000f), format);
+                return new SizeF(px.Width / g.DpiX, px.Height / g.DpiY);
             }
         }
 

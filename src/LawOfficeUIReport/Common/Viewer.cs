@@ -109,8 +109,6 @@ namespace LawOfficeUIReport.Common
                 report = null;
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
-                GC.WaitForFullGCComplete();
-                GC.WaitForFullGCApproach();
 
                 throw new Exception(string.Format("Erro na exibição do relatório: {0}\r\nPapel utilizado: {1}", ex.Message, papelUtilizado), ex);
             }
@@ -167,8 +165,6 @@ namespace LawOfficeUIReport.Common
                         report = null;
                         GC.Collect();
                         GC.WaitForPendingFinalizers();
-                        GC.WaitForFullGCComplete();
-                        GC.WaitForFullGCApproach();
 
                         throw new Exception(string.Format("Erro na exibição do relatório: {0}\r\nPapel utilizado: {1}", ex.Message, papelUtilizado), ex);
                     }                    
@@ -180,8 +176,6 @@ namespace LawOfficeUIReport.Common
             report = null;
             GC.Collect();
             GC.WaitForPendingFinalizers();
-            GC.WaitForFullGCComplete();
-            GC.WaitForFullGCApproach();
         }
 
         private static DataDynamics.ActiveReports.Viewer.Viewer CreateViewer()

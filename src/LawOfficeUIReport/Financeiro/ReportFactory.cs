@@ -135,8 +135,6 @@ namespace LawOfficeUIReport.Financeiro
                                             customReport = null;
                                             System.GC.Collect();
                                             System.GC.WaitForPendingFinalizers();
-                                            System.GC.WaitForFullGCComplete();
-                                            System.GC.WaitForFullGCApproach();
                                             throw new Exception(string.Format("Erro na exibição do relatório: {0}", exAdd.Message), exAdd);
                                         }
                                     }
@@ -153,8 +151,6 @@ namespace LawOfficeUIReport.Financeiro
                         customReport = null;
                         System.GC.Collect();
                         System.GC.WaitForPendingFinalizers();
-                        System.GC.WaitForFullGCComplete();
-                        System.GC.WaitForFullGCApproach();
 
                         return ReportFactory.ReadFile(exportFilePath);
                     }
@@ -162,8 +158,6 @@ namespace LawOfficeUIReport.Financeiro
 
                 System.GC.Collect();
                 System.GC.WaitForPendingFinalizers();
-                System.GC.WaitForFullGCComplete();
-                System.GC.WaitForFullGCApproach();
             }
             return null;
         }

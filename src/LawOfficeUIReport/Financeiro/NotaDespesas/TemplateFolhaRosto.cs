@@ -225,8 +225,6 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas
             /// Pede para coletar todo o lixo gerado ate entao
             GC.Collect();
             GC.WaitForPendingFinalizers();
-            GC.WaitForFullGCApproach();
-            GC.WaitForFullGCComplete();
         }
         
         void groupHeader4_Format(object sender, EventArgs e)
@@ -269,8 +267,6 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas
             /// Pede para coletar todo o lixo gerado ate entao
             GC.Collect();
             GC.WaitForPendingFinalizers();
-            GC.WaitForFullGCApproach();
-            GC.WaitForFullGCComplete();
         }
 
         void groupFooter3_Format(object sender, EventArgs e)

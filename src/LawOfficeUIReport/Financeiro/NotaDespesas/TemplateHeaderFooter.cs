@@ -124,8 +124,6 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas
             // RACHA com ActiveReports...
             GC.Collect();
             GC.WaitForPendingFinalizers();
-            GC.WaitForFullGCApproach();
-            GC.WaitForFullGCComplete();
         }
 
         #endregion

@@ -61,8 +61,6 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
 			ValorTotalReport = Convert.ToDecimal(txtGrandTotalValor.Value);
 			GC.Collect();
 			GC.WaitForPendingFinalizers();
-			GC.WaitForFullGCApproach();
-			GC.WaitForFullGCComplete();
 		}
 
 		private void groupFooter2_Format(object sender, System.EventArgs eArgs)

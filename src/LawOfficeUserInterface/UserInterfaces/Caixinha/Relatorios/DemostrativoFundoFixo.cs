@@ -1,4 +1,3 @@
-using LawOfficeUserInterface.UserInterfaces.Relatorio;
 using TORMETO.LawOffice.Messages.Reports;
 namespace LawOfficeUserInterface.UserInterfaces.Caixinha.Relatorios
 {
@@ -606,6 +605,7 @@ namespace LawOfficeUserInterface.UserInterfaces.Caixinha.Relatorios
 			// 
 			// txtTotalValorAjuste
 			// 
+			this.txtTotalValorAjuste.DataField = "vlAjuste";
 			this.txtTotalValorAjuste.Height = 0.2F;
 			this.txtTotalValorAjuste.Left = 5.823F;
 			this.txtTotalValorAjuste.Name = "txtTotalValorAjuste";

@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 using System.ComponentModel;
-using LawOfficeUserInterface.Framework;
 
 namespace LawOfficeUserInterface.UserInterfaces.Caixinha.Relatorios
 {
