@@ -1,0 +1,49 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using LawOfficeUIReport.Financeiro;
+using TORMETO.LawOffice.Messages;
+using UglyToad.PdfPig;
+
+namespace LawOffice.Tests
+{
+    /// <summary>Runs the notes as the start program does and reads the exported PDF back, one text per page.</summary>
+    internal static class NotaPdf
+    {
+        public static readonly string Raiz = AcharRaiz();
+
+        private static string AcharRaiz()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "LawOffice.sln"))) dir = dir.Parent;
+            return dir.FullName;
+        }
+
+        public static string Dados(string nome) => Path.Combine(Raiz, "example", "dados", nome);
+
+        public static XmlDocument Xml(string nome)
+        {
+            var xml = new XmlDocument();
+            xml.Load(Dados(nome));
+            return xml;
+        }
+
+        private static string Saida() => Path.Combine(Path.GetTempPath(), "notas-" + Guid.NewGuid().ToString("N")) + "\\nota.pdf";
+
+        private static string Temp() => Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+
+        public static string[] Despesas(XmlDocument xml, params MAnexoComBytes[] anexos) =>
+            Paginas(ReportFactory.MontaRelatorioDespesas(xml, new Bitmap(Dados("logo.png")), Temp(), Saida(), anexos));
+
+        public static string[] Honorarios(XmlDocument xml) =>
+            Paginas(ReportFactory.MontaRelatorioHonorarios(xml, new Bitmap(Dados("logo.png")), Temp(), Saida()));
+
+        public static string[] Paginas(byte[] pdf)
+        {
+            using (var doc = PdfDocument.Open(pdf))
+                return doc.GetPages().Select(p => string.Join(" ", p.GetWords().Select(w => w.Text))).ToArray();
+        }
+    }
+}
