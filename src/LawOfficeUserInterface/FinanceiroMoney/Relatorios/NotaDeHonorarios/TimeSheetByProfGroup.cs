@@ -355,7 +355,7 @@ namespace LawOfficeUserInterface.FinanceiroMoney.Relatorios.NotaDeHonorarios
 			this.txtTotalValor.OutputFormat = resources.GetString("txtTotalValor.OutputFormat");
 			this.txtTotalValor.Style = "font-size: 8pt; text-align: right; white-space: nowrap; ddo-char-set: 1";
 			this.txtTotalValor.SummaryGroup = "groupHeader1";
-			this.txtTotalValor.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+			this.txtTotalValor.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
 			this.txtTotalValor.Text = "US$ 9.999.999,99";
 			this.txtTotalValor.Top = 0.01000001F;
 			this.txtTotalValor.Width = 0.9500005F;
@@ -368,7 +368,7 @@ namespace LawOfficeUserInterface.FinanceiroMoney.Relatorios.NotaDeHonorarios
 			this.txtTotalHoras.Name = "txtTotalHoras";
 			this.txtTotalHoras.Style = "font-size: 8pt; text-align: right; white-space: nowrap; ddo-char-set: 1";
 			this.txtTotalHoras.SummaryGroup = "groupHeader1";
-			this.txtTotalHoras.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+			this.txtTotalHoras.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
 			this.txtTotalHoras.Text = "30:00";
 			this.txtTotalHoras.Top = 0.01000001F;
 			this.txtTotalHoras.Width = 0.48F;
