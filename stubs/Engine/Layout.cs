@@ -16,6 +16,8 @@ namespace DataDynamics.ActiveReports
         public float Height;
         public List<PageItem> Items = new List<PageItem>();
         public bool NewPageBefore, NewPageAfter;
+        /// <summary>First band of a PrintAtBottom footer: the height of all its bands, placed at the foot of the page.</summary>
+        public float PushToBottom;
         /// <summary>Group headers printed again at the top of a page this band starts.</summary>
         public List<Band> Repeat = new List<Band>();
 
@@ -23,7 +25,7 @@ namespace DataDynamics.ActiveReports
 
         public Band Shifted(float dx)
         {
-            var b = new Band { Height = Height, NewPageBefore = NewPageBefore, NewPageAfter = NewPageAfter };
+            var b = new Band { Height = Height, NewPageBefore = NewPageBefore, NewPageAfter = NewPageAfter, PushToBottom = PushToBottom };
             foreach (var i in Items) b.Items.Add(Items2.Copy(i, dx, 0));
             foreach (var r in Repeat) b.Repeat.Add(r.Shifted(dx));
             return b;
@@ -122,6 +124,11 @@ namespace DataDynamics.ActiveReports
             if (page == null) StartPage();
             else if ((band.NewPageBefore || pendingBreak) && hasBody) { EndPage(); StartPage(); PlaceRepeats(band); }
             pendingBreak = false;
+            if (band.PushToBottom > 0)
+            {
+                if (hasBody && y + band.PushToBottom > bodyBottom + 0.001f) { EndPage(); StartPage(); PlaceRepeats(band); }
+                y = Math.Max(y, bodyBottom - band.PushToBottom);
+            }
             if (hasBody && y + band.Height > bodyBottom + 0.001f) { EndPage(); StartPage(); PlaceRepeats(band); }
             Place(band, y);
             y += band.Height;
@@ -262,7 +269,8 @@ namespace DataDynamics.ActiveReports
                 lock (gate)
                 {
                     if (graphics == null) { graphics = Graphics.FromImage(new Bitmap(1, 1)); graphics.PageUnit = GraphicsUnit.Pixel; }
-                    using (var font = new Font(style.FontName, style.FontSize, (style.Bold ? FontStyle.Bold : 0) | (style.Italic ? FontStyle.Italic : 0)))
+                    // Measured in DejaVu Sans, the font PdfExport draws every text with, whatever fonts the machine has.
+                    using (var font = new Font("DejaVu Sans", style.FontSize, (style.Bold ? FontStyle.Bold : 0) | (style.Italic ? FontStyle.Italic : 0)))
                     {
                         foreach (var paragraph in text.Replace("\r\n", "\n").Split('\n'))
                         {

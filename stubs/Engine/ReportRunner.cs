@@ -178,13 +178,14 @@ namespace DataDynamics.ActiveReports
             if (section == null) return null;
             Bind(section, record);
             section.RaiseFormat(report);
-            if (!section.Visible) return null;
+            if (!section.Visible) { BindChildren(section, record); return null; }
             // A visible section of height 0 prints nothing, but its handlers still run (the code
             // collapses footers to height 0 and reads totals in their BeforePrint).
             section.RaiseBeforePrint(report);
             if (section.Height <= 0) { section.RaiseAfterPrint(report); return null; }
             var repeat = openRepeats.Take(repeatLevels).Where(b => b != null).ToList();
             var bands = Layout(section, record, repeat);
+            if (section is GroupFooter footer && footer.PrintAtBottom && bands.Count > 0) bands[0].PushToBottom = bands.Sum(b => b.Height);
             foreach (var b in bands) sink.Add(b);
             section.RaiseAfterPrint(report);
             return bands;
@@ -212,6 +213,11 @@ namespace DataDynamics.ActiveReports
         private static float TopOf(ARControl c)
         {
             return c is Line l ? Math.Min(l.Y1, l.Y2) : c.Top;
+        }
+
+        private static float BottomOf(ARControl c)
+        {
+            return c is Line l ? Math.Max(l.Y1, l.Y2) : c.Top + c.Height;
         }
 
         /// <summary>
@@ -272,7 +278,10 @@ namespace DataDynamics.ActiveReports
                 }
                 cursor = top + sub.Height;
             }
-            var rest = Take(cursor, -1, section.Height - cursor);
+            float restHeight = section.Height - cursor;
+            // CanShrink: the section ends at its lowest visible control, the blank below is dropped.
+            if (shrink) restHeight = Math.Min(restHeight, pending.Select(c => BottomOf(c) - cursor).DefaultIfEmpty(0).Max());
+            var rest = Take(cursor, -1, restHeight);
             result.Add(rest); own.Add(rest);
 
             if (section.BackColor.A > 0)
@@ -283,8 +292,18 @@ namespace DataDynamics.ActiveReports
             return result.Where(b => !b.IsEmpty).ToList();
         }
 
-        /// <summary>Runs a sub-report to the end (ReportEnd included) and returns its bands, placed at the control.</summary>
-        private List<Band> RunChild(SubReport sub, int record, List<Band> repeat)
+        /// <summary>
+        /// The sub-reports of a section that is not shown still get the current record's nodes (they are not
+        /// run): code reads their record count afterwards.
+        /// </summary>
+        private void BindChildren(Section section, int record)
+        {
+            foreach (var sub in section.Controls.Items.OfType<SubReport>())
+                if (sub.Report != null && sub.Report.DataSource is XMLDataSource) BindChild(sub, record);
+        }
+
+        /// <summary>With an XML parent, the sub-report's records are the nodes its DataField selects from the current record.</summary>
+        private void BindChild(SubReport sub, int record)
         {
             var child = sub.Report;
             if (records is XmlRecords && !string.IsNullOrEmpty(sub.DataField))
@@ -300,6 +319,13 @@ namespace DataDynamics.ActiveReports
                 if (child.DataSource is XMLDataSource xml) xml.NodeList = nodes;
                 else if (child.DataSource == null) child.DataSource = new XMLDataSource { NodeList = nodes };
             }
+        }
+
+        /// <summary>Runs a sub-report to the end (ReportEnd included) and returns its bands, placed at the control.</summary>
+        private List<Band> RunChild(SubReport sub, int record, List<Band> repeat)
+        {
+            var child = sub.Report;
+            BindChild(sub, record);
             var collector = new BandCollector();
             new ReportRunner(child, collector, context).Execute(null);
             var bands = new List<Band>();

@@ -1,0 +1,115 @@
+using System;
+using System.IO;
+using System.Linq;
+using LawOfficeUIReport.Financeiro;
+using TORMETO.LawOffice.Messages;
+using Xunit;
+
+namespace LawOffice.Tests
+{
+    /// <summary>Each variant of the expense note, run on its sample in example/dados and read back from the PDF.</summary>
+    public class DespesasTests
+    {
+        private static string[] Nota(string arquivo, params MAnexoComBytes[] anexos) =>
+            NotaPdf.Despesas(NotaPdf.Xml("nota-despesas-" + arquivo + ".xml"), anexos);
+
+        private static void Contem(string texto, params string[] partes)
+        {
+            foreach (var parte in partes) Assert.Contains(parte, texto);
+        }
+
+        /// <summary>An attachment file as the start program builds it: bytes, name, extension as content type.</summary>
+        private static MAnexoComBytes Anexo(string nome) => new MAnexoComBytes
+        {
+            dnArquivo = File.ReadAllBytes(NotaPdf.Dados(Path.Combine("anexos", nome))),
+            dsNome = Path.GetFileNameWithoutExtension(nome),
+            dsNomeArquivo = nome,
+            dsTipoConteudo = Path.GetExtension(nome).TrimStart('.'),
+            dtAnexo = DateTime.Today
+        };
+
+        [Fact]
+        public void Moddesp1_CaseContractServicesAndNetTotalsInPtBr()
+        {
+            string texto = string.Join(" ", Nota("moddesp1"));
+            Contem(texto, "03/05/2024", "399,75", "133,05", "532,80", "1.399,74", "Sub-total 1.932,54",
+                "Desconto", "32,54", "Adiantamentos", "400,00", "Valor Líquido", "1.500,00", "Observações:");
+            Assert.DoesNotContain("Sua participação", texto);
+        }
+
+        [Fact]
+        public void Capa_CoverWithTaxesShareNetAndSignatureOnItsOwnPage()
+        {
+            var paginas = Nota("capa");
+            Contem(paginas[0], "Prestação de Assessoria Jurídica", "ISS retido", "2.00%", "57.98", "32.54", "400.00",
+                "842.02", "60.00%", "São Paulo/SP, 6/3/2024", "OAB/SP 12.345");
+            Assert.DoesNotContain("Contrato:", paginas[0]);
+            Contem(paginas.Last(), "Valor Líquido", "842.02");
+        }
+
+        [Fact]
+        public void Colunas_EachNoteStartsAPageWithItsOwnColumn()
+        {
+            var paginas = Nota("colunas");
+            Assert.Equal(3, paginas.Length);
+            Contem(paginas[0], "Categoria", "Custas judiciais", "Página 1 de 3");
+            Contem(paginas[1], "D-000234/2024", "Profissional", "Tribunal de Justiça", "Página 2 de 3");
+            Assert.DoesNotContain("Custas judiciais", paginas[1]);
+        }
+
+        [Fact]
+        public void Casodet_CasesShowTypeExternalNumberProcedureAndFile()
+        {
+            Contem(Nota("casodet")[0], "P-0457", "Judicial cível", "1001234-11.2024.8.26.0100", "Procedimento comum",
+                "399,75", "532,80", "1.932,54");
+        }
+
+        [Fact]
+        public void Moddesp2_TotalsReplaceContractsAndServices()
+        {
+            string texto = string.Join(" ", Nota("moddesp2"));
+            Contem(texto, "Taxas e publicações", "1.399,74", "1.932,54");
+            Assert.DoesNotContain("Contrato:", texto);
+            Assert.DoesNotContain("Professional Services", texto);
+        }
+
+        [Fact]
+        public void Traduzida_GermanLabelsDatesAndFigures()
+        {
+            var paginas = Nota("traduzida");
+            Contem(paginas[0], "Rechnungsdatum:", "03.06.2024", "Vertrag:", "Datum", "06.05.2024", "1.035,00", "1.284,50",
+                "Nettobetrag", "5,6521", "Seite 1 von 1");
+            Assert.DoesNotContain("Data emissão", paginas[0]);
+        }
+
+        [Fact]
+        public void PrintAnexo_NoteWithAttachmentsEndsWithOnePagePerImage()
+        {
+            var paginas = Nota("anexos", Anexo("comprovante.png"), Anexo("recibo.pdf"));
+            Assert.Equal(5, paginas.Length);
+            Contem(paginas[1], "Anexos por Despesas", "comprovante");
+            Assert.Contains("recibo_page1", paginas[2]);
+            Assert.Contains("recibo_page2", paginas[3]);
+            Assert.Contains("D-000239/2024", paginas[4]);
+            Assert.DoesNotContain("Anexos por Despesas", paginas[4]);
+        }
+
+        [Fact]
+        public void PrintAnexoEcon_AttachmentPageAppendedAfterTheReport()
+        {
+            var paginas = Nota("economia", Anexo("recibo.pdf"));
+            Assert.Equal(2, paginas.Length);
+            Assert.Contains("D-000240/2024", paginas[0]);
+            Assert.Equal("recibo", paginas[1]);
+        }
+
+        [Fact]
+        public void NullDocument_ReturnsNullAndWritesNothing()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "nula-" + Guid.NewGuid().ToString("N"));
+            Assert.Null(ReportFactory.MontaRelatorioDespesas(null, null, pasta + ".xml", pasta + "\\nota.pdf"));
+            Assert.False(File.Exists(pasta + ".xml"));
+            Assert.False(Directory.Exists(pasta));
+        }
+    }
+}
