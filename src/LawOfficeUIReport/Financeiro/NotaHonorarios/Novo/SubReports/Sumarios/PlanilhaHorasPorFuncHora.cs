@@ -65,7 +65,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 			// The owner document is reached through the first row, so an empty data source fails
 			// here.
 			XmlDocument doc = report.XMLDataSource.NodeList[0]["VALOR"].OwnerDocument;
-			XmlNode itens = doc.SelectSingleNode("NOTAS/NOTA/HONORARIOS/SUMARIOPORFUNCIONARIO");
+			XmlNode itens = report.XMLDataSource.NodeList[0].ParentNode;
 
             //ordenação dos sumários            
             String parametros = doc.SelectSingleNode("NOTAS/NOTA").Attributes["parametros"].Value;

@@ -61,7 +61,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             // The document is reached through the first record, so an empty record list fails
             // here.
             System.Xml.XmlDocument doc = subReport.XMLDataSource.NodeList[0]["VALOR"].OwnerDocument;
-            System.Xml.XmlNode node = doc.SelectSingleNode("NOTAS/NOTA/HONORARIOS/SUMARIOPORFUNCIONARIO");
+            System.Xml.XmlNode node = subReport.XMLDataSource.NodeList[0].ParentNode;
 
             int result;
 

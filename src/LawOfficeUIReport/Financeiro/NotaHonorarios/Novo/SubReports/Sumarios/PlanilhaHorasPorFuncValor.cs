@@ -74,7 +74,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
       // This needs at least one record, because the owning document is reached through the first
       // node.
       XmlDocument xmlDoc = superReport.XMLDataSource.NodeList[0]["VALOR"].OwnerDocument;
-      XmlNode buscaLista = xmlDoc.SelectSingleNode("NOTAS/NOTA/HONORARIOS/SUMARIOPORFUNCIONARIO");
+      XmlNode buscaLista = superReport.XMLDataSource.NodeList[0].ParentNode;
 
       string parametros = xmlDoc.SelectSingleNode("NOTAS/NOTA").Attributes["parametros"].Value;
       // SUMFUNCVDH in the note's parametros switches the order to descending VALORVENDA.
