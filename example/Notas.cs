@@ -28,7 +28,7 @@ namespace Example
             return Resultado(pdf, Saida(args));
         }
 
-        private static XmlDocument Carrega(string caminho)
+        internal static XmlDocument Carrega(string caminho)
         {
             var xml = new XmlDocument();
             xml.Load(caminho);
@@ -37,7 +37,7 @@ namespace Example
 
         private static string Saida(string[] args) => args.Length > 2 && args[2] != "-" ? args[2] : null;
 
-        private static string TempXml() => Path.Combine(Path.GetTempPath(), "nota-" + Guid.NewGuid().ToString("N") + ".xml");
+        internal static string TempXml() => Path.Combine(Path.GetTempPath(), "nota-" + Guid.NewGuid().ToString("N") + ".xml");
 
         /// <summary>The office logo shipped beside the program.</summary>
         public static Image Logo() => Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dados", "logo.png"));

@@ -21,6 +21,10 @@ namespace Example
                     return Notas.Despesas(args);
                 case "honorarios":
                     return Notas.Honorarios(args);
+                case "teste-despesas":
+                    return Viewers.TesteDespesas(args);
+                case "abrir":
+                    return Viewers.Abrir(args);
                 default:
                     return Uso();
             }
@@ -36,6 +40,8 @@ namespace Example
             Console.Error.WriteLine("  fundo-fixo LIBERACOES.xml SAIDA");
             Console.Error.WriteLine("  despesas NOTA.xml [SAIDA|-] [ANEXO ...]");
             Console.Error.WriteLine("  honorarios NOTA.xml [SAIDA]");
+            Console.Error.WriteLine("  teste-despesas NOTA.xml");
+            Console.Error.WriteLine("  abrir ARQUIVO [TITULO]");
             return 1;
         }
     }

@@ -12,16 +12,7 @@ namespace LawOffice.Tests
     /// <summary>Runs the notes as the start program does and reads the exported PDF back, one text per page.</summary>
     internal static class NotaPdf
     {
-        public static readonly string Raiz = AcharRaiz();
-
-        private static string AcharRaiz()
-        {
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!File.Exists(Path.Combine(dir.FullName, "LawOffice.sln"))) dir = dir.Parent;
-            return dir.FullName;
-        }
-
-        public static string Dados(string nome) => Path.Combine(Raiz, "example", "dados", nome);
+        public static string Dados(string nome) => Amostras.Caminho(nome);
 
         public static XmlDocument Xml(string nome)
         {
@@ -32,13 +23,15 @@ namespace LawOffice.Tests
 
         private static string Saida() => Path.Combine(Path.GetTempPath(), "notas-" + Guid.NewGuid().ToString("N")) + "\\nota.pdf";
 
-        private static string Temp() => Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+        public static string Temp() => Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+
+        public static Bitmap Logo() => new Bitmap(Dados("logo.png"));
 
         public static string[] Despesas(XmlDocument xml, params MAnexoComBytes[] anexos) =>
-            Paginas(ReportFactory.MontaRelatorioDespesas(xml, new Bitmap(Dados("logo.png")), Temp(), Saida(), anexos));
+            Paginas(ReportFactory.MontaRelatorioDespesas(xml, Logo(), Temp(), Saida(), anexos));
 
         public static string[] Honorarios(XmlDocument xml) =>
-            Paginas(ReportFactory.MontaRelatorioHonorarios(xml, new Bitmap(Dados("logo.png")), Temp(), Saida()));
+            Paginas(ReportFactory.MontaRelatorioHonorarios(xml, Logo(), Temp(), Saida()));
 
         public static string[] Paginas(byte[] pdf)
         {

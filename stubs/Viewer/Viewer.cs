@@ -47,6 +47,7 @@ namespace DataDynamics.ActiveReports.Viewer
         private readonly Stack<int> back = new Stack<int>(), forward = new Stack<int>();
         private EditTool zoomBox, pageBox;
         private Tool first, previous, next, last, backTool, forwardTool;
+        private int overflowed; // tools in the strip's overflow menu after its last layout
 
         public Viewer()
         {
@@ -56,6 +57,13 @@ namespace DataDynamics.ActiveReports.Viewer
             Toolbar = new TB.Toolbar(strip);
             strip.ImageList = Toolbar.Images;
             Toolbar.ToolClicked += OnToolClicked;
+            // Mono's ToolStrip gives items back from the overflow menu their place only on the next layout: lay out again.
+            strip.LayoutCompleted += (s, e) =>
+            {
+                int now = strip.Items.Cast<ToolStripItem>().Count(i => i.Placement == ToolStripItemPlacement.Overflow);
+                if (now < overflowed) strip.LayoutEngine.Layout(strip, new LayoutEventArgs(strip, null));
+                overflowed = now;
+            };
 
             scroller.Controls.Add(canvas);
             pageArea.Controls.Add(scroller);
@@ -294,6 +302,12 @@ namespace DataDynamics.ActiveReports.Viewer
                 left = toc.Width + 3;
             }
             pageArea.SetBounds(left, top, Math.Max(0, w - left), Math.Max(0, h - top));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Toolbar.Images.Dispose();
+            base.Dispose(disposing);
         }
 
         protected override void OnVisibleChanged(EventArgs e)
