@@ -51,26 +51,57 @@ namespace LawOffice.Tests
 
         private static string Texto(Page p) => string.Join(" ", p.Items.OfType<TextItem>().Select(t => t.Text));
 
+        /// <summary>A dialog's window (the print dialog) is answered with its OK; other windows are left alone.</summary>
+        private static bool Ok(Form f)
+        {
+            if (f.AcceptButton == null) return false;
+            f.AcceptButton.PerformClick();
+            return true;
+        }
+
+        private static readonly string Impressora = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+
+        /// <summary>The PDF files in the printer's folder (CUPS' PDF queue writes to $HOME/PDF).</summary>
+        private static string[] Impressos() => Directory.Exists(Impressora) ? Directory.GetFiles(Impressora, "*.pdf") : new string[0];
+
+        /// <summary>The PDF that the printer writes next, one that is not among <paramref name="antes"/>.</summary>
+        private static byte[] Impresso(string[] antes)
+        {
+            for (int i = 0; i < 120; i++, Thread.Sleep(500))
+            {
+                var arquivo = Impressos().Except(antes).FirstOrDefault();
+                if (arquivo != null)
+                    try { var pdf = File.ReadAllBytes(arquivo); NotaPdf.Paginas(pdf); return pdf; }
+                    catch (Exception) { } // still being written
+            }
+            throw new TimeoutException("nada impresso em " + Impressora);
+        }
+
         [Fact]
-        public void ShowReport_PopupShowsTheNoteAndItsButtonsExportPdfAndXls()
+        public void ShowReport_PopupPrintsTheNoteAndItsButtonsExportPdfAndXls()
         {
             var antes = DateTime.Now.AddSeconds(-1);
+            var impressos = Impressos();
             int paginas = 0;
             int caixas = Tela(() => ReportFactory.MontaRelatorioDespesas(NotaPdf.Xml("nota-despesas.xml"), NotaPdf.Logo(), NotaPdf.Temp(), null), f =>
             {
+                if (Ok(f) || !f.Controls.OfType<ArViewer>().Any()) return; // the print dialog, then its progress window
                 Assert.Equal("Nota de Despesas", f.Text);
                 var viewer = f.Controls.OfType<ArViewer>().Single();
                 paginas = viewer.Document.Pages.Count;
                 Assert.Contains("D-000118/2024", Texto(viewer.Document.Pages[0]));
-                Assert.False(viewer.Toolbar.Tools[2].Visible); // no printer: the print tool is hidden
+                Assert.True(viewer.Toolbar.Tools[2].Visible); // a printer is installed: the print tool is shown
                 var strip = (ToolStrip)viewer.Controls[0].Controls[0];
-                foreach (var botao in new[] { "PDF", "XLS" })
+                foreach (var botao in new[] { "&Print...", "PDF", "XLS" })
                     strip.Items.Cast<ToolStripItem>().Single(i => i.Text == botao).PerformClick();
                 f.Close();
             });
 
             Assert.True(paginas > 1);
-            Assert.True(caixas >= 1); // the no-printer message, then one per export no program could open
+            var impresso = NotaPdf.Paginas(Impresso(impressos));
+            Assert.Equal(paginas, impresso.Length);
+            Assert.Contains("Custas – certidão e cópia integral dos autos 42,50", string.Join(" ", impresso));
+            Assert.Contains("Total a Pagar R$ 546,40", impresso[0]);
             var novos = new DirectoryInfo(Path.GetTempPath()).GetFiles("*_RelatorioExportado.*").Where(a => a.LastWriteTime >= antes).ToList();
             var pdf = novos.Single(a => a.Extension == ".pdf");
             Assert.Equal(paginas, NotaPdf.Paginas(File.ReadAllBytes(pdf.FullName)).Length);
@@ -95,7 +126,7 @@ namespace LawOffice.Tests
         }
 
         [Fact]
-        public void Viewer3_LoadsASavedDocumentAndRaisesItsEvents()
+        public void Viewer3_LoadsASavedDocumentRaisesItsEventsAndPrintsThroughItsDialog()
         {
             var doc = new Document();
             foreach (var texto in new[] { "Primeira página", "Segunda página" })
@@ -107,6 +138,7 @@ namespace LawOffice.Tests
             string arquivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".rdf");
             doc.Save(arquivo);
 
+            var impressos = Impressos();
             var eventos = new List<string>();
             ArViewer viewer = null;
             int caixas = Tela(() =>
@@ -119,17 +151,27 @@ namespace LawOffice.Tests
                     {
                         eventos.Add("loaded " + e.Arg.Document.Pages.Count);
                         viewer = e.Arg;
-                        form.BeginInvoke(new Action(form.Close));
+                        form.BeginInvoke(new Action(() =>
+                        {
+                            ((ToolStrip)viewer.Controls[0].Controls[0]).Items.Cast<ToolStripItem>().Single(i => i.Text == "&Print...").PerformClick();
+                            form.Close();
+                        }));
                     };
                     form.Show();
                     Application.Run(form);
                 }
-            }, f => { });
+            }, f => Ok(f));
 
             Assert.Equal(new[] { "loading 0", "loaded 2" }, eventos);
-            Assert.Equal(1, caixas); // no printer: LoadReport's "no letter size" message
+            Assert.Equal(0, caixas); // the printer lists Letter: no "implementar" message
             Assert.Equal(DataDynamics.ActiveReports.Viewer.ViewType.Continuous, viewer.ReportViewer.ViewType);
-            Assert.Equal("Segunda página", Texto(viewer.Document.Pages[1]));
+            using (var impresso = UglyToad.PdfPig.PdfDocument.Open(Impresso(impressos)))
+            {
+                Assert.Equal(new[] { "Primeira página", "Segunda página" }, impresso.GetPages().Select(p => string.Join(" ", p.GetWords())));
+                var palavra = impresso.GetPage(1).GetWords().First().BoundingBox; // drawn at 1 in, 1 in on Letter
+                Assert.InRange(palavra.Left, 70, 74);
+                Assert.InRange(palavra.Top, 792 - 72 - 12, 792 - 72);
+            }
         }
     }
 }

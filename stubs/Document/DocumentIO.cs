@@ -122,8 +122,8 @@ namespace DataDynamics.ActiveReports.Document
         }
 
         /// <summary>
-        /// Prints all pages on <see cref="Printer"/> through System.Drawing.Printing, each page drawn at the printer's
-        /// resolution from the paper's top-left corner. <paramref name="showPrintDialog"/> first shows the system print
+        /// Prints all pages on <see cref="Printer"/> through System.Drawing.Printing, each page drawn in points
+        /// from the paper's top-left corner. <paramref name="showPrintDialog"/> first shows the system print
         /// dialog (cancel prints nothing); <paramref name="showPrintProgressDialog"/> shows the system's progress dialog.
         /// With no valid printer (e.g. none installed) this throws InvalidPrinterException, as System.Drawing.Printing does.
         /// </summary>
@@ -143,26 +143,28 @@ namespace DataDynamics.ActiveReports.Document
                     ? (PrintController)new PrintControllerWithStatusDialog(new StandardPrintController())
                     : new StandardPrintController();
                 int index = 0;
-                pd.BeginPrint += (s, e) => index = 0;
-                pd.QueryPageSettings += (s, e) =>
+                Action<System.Drawing.Printing.PageSettings> paper = settings =>
                 {
                     if (index >= Pages.Count) return;
                     var page = Pages[index];
                     bool landscape = page.Width > page.Height;
                     var size = Printer.FindSize(landscape ? page.Height : page.Width, landscape ? page.Width : page.Height);
-                    if (size != null) e.PageSettings.PaperSize = size;
-                    e.PageSettings.Landscape = landscape;
+                    if (size != null) settings.PaperSize = size;
+                    settings.Landscape = landscape;
                 };
+                paper(pd.DefaultPageSettings); // Mono sizes the whole print job from these
+                pd.BeginPrint += (s, e) => index = 0;
+                pd.QueryPageSettings += (s, e) => paper(e.PageSettings);
                 pd.PrintPage += (s, e) =>
                 {
                     if (index < Pages.Count)
                     {
+                        // Drawn in points: Mono places printed text right only in this unit.
                         var g = e.Graphics;
-                        float dpi = g.DpiX;
-                        g.PageUnit = GraphicsUnit.Pixel;
+                        g.PageUnit = GraphicsUnit.Point;
                         // Graphics origin is the printable area's corner; shift back so page inches are paper inches.
-                        var origin = new PointF(-e.PageSettings.HardMarginX / 100f * dpi, -e.PageSettings.HardMarginY / 100f * dpi);
-                        PageRenderer.Draw(Pages[index], g, dpi, origin);
+                        var origin = new PointF(-e.PageSettings.HardMarginX / 100f * 72f, -e.PageSettings.HardMarginY / 100f * 72f);
+                        PageRenderer.Draw(Pages[index], g, 72f, origin);
                     }
                     index++;
                     e.HasMorePages = index < Pages.Count;

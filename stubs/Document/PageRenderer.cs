@@ -10,7 +10,7 @@ namespace DataDynamics.ActiveReports.Document
     public static class PageRenderer
     {
         /// <summary>
-        /// Draws the page's items on <paramref name="g"/> (whose PageUnit must be Pixel) with the page's top-left
+        /// Draws the page's items on <paramref name="g"/> (in its PageUnit) with the page's top-left
         /// corner at <paramref name="origin"/>, at <paramref name="pixelsPerInch"/>. The page background is not painted.
         /// </summary>
         public static void Draw(Page page, Graphics g, float pixelsPerInch, PointF origin)
@@ -60,7 +60,7 @@ namespace DataDynamics.ActiveReports.Document
             if (string.IsNullOrEmpty(t.Text)) return;
             var style = (t.Bold ? FontStyle.Bold : FontStyle.Regular) | (t.Italic ? FontStyle.Italic : FontStyle.Regular);
             float size = Math.Max(1f, t.FontSize / 72f * pixelsPerInch);
-            using (var font = new Font(t.FontName ?? "Arial", size, style, GraphicsUnit.Pixel))
+            using (var font = new Font(t.FontName ?? "Arial", size, style, GraphicsUnit.World))
             using (var brush = new SolidBrush(t.ForeColor))
             using (var format = new StringFormat { Alignment = t.Alignment, LineAlignment = StringAlignment.Near })
             {

@@ -136,10 +136,8 @@ namespace LawOfficeUIReport.Common {
         /// A4 in the same units; null if none match.
         /// </summary>
         static System.Drawing.Printing.PaperSize GetLetterSize(DataDynamics.ActiveReports.Document.Printer printer) {
-            try {
-                if (printer.PrinterSettings.DefaultPageSettings.PaperSize.Width == 8.5F * 100 && printer.PrinterSettings.DefaultPageSettings.PaperSize.Height == 11F * 100)
-                    return printer.PrinterSettings.DefaultPageSettings.PaperSize;
-            } catch (Exception) { return null; } // no printer installed: InvalidPrinterException, as in Viewer.GetLetterSize
+            if (printer.PrinterSettings.DefaultPageSettings.PaperSize.Width == 8.5F * 100 && printer.PrinterSettings.DefaultPageSettings.PaperSize.Height == 11F * 100)
+                return printer.PrinterSettings.DefaultPageSettings.PaperSize;
 
             foreach (System.Drawing.Printing.PaperSize size in printer.PaperSizes) 
                 if (size.Width == 8.5F * 100 && size.Height == 11F * 100)
