@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Xml;
 using LawOfficeUIReport.Financeiro;
 using TORMETO.LawOffice.Messages;
 using Xunit;
@@ -45,6 +46,18 @@ namespace LawOffice.Tests
                 "842.02", "60.00%", "São Paulo/SP, 6/3/2024", "OAB/SP 12.345");
             Assert.DoesNotContain("Contrato:", paginas[0]);
             Contem(paginas.Last(), "Valor Líquido", "842.02");
+        }
+
+        [Fact]
+        public void Capa_InPtBrTheShareLineShowsOnTheCoverAndInTheSummary()
+        {
+            var xml = NotaPdf.Xml("nota-despesas-capa.xml");
+            ((XmlElement)xml.SelectSingleNode("//NOTA")).SetAttribute("idioma", "106");
+            var paginas = NotaPdf.Despesas(xml);
+
+            const string parte = "Sua participação no pagamento desta nota com o percentual de 60,00%";
+            Assert.Contains(parte, paginas[0]);
+            Assert.Contains(parte, paginas.Last());
         }
 
         [Fact]

@@ -37,5 +37,33 @@ namespace LawOffice.Tests
             Assert.Equal(new[] { "1.500,00 1.210,00 290,00", "800,00 735,50 64,50", "1.000,00 620,00 380,00" },
                 linhas.Where(l => Regex.IsMatch(l, @"^[\d.]+,\d\d [\d.]+,\d\d [\d.]+,\d\d$")));
         }
+
+        private static MCXALiberacao Liberacao(int codigo, decimal total, decimal despesas, params MDESLancamento[] lancamentos) =>
+            new MCXALiberacao
+            {
+                cdContaFinanceira = 1, dsContaFinanceira = "Caixa", cdSituacaoLiberacao = 1, dsSituacaoLiberacao = "Em aberto",
+                cdLiberacao = codigo, dsNomeFuncionarioFavorecido = "Favorecido " + codigo, dtUltimaLiberacao = new System.DateTime(2024, 3, 1),
+                dtAjuste = new System.DateTime(2024, 3, 31), vlTotalLiberado = total, vlDespesas = despesas, vlAjuste = total - despesas,
+                DespesasLancamentos = lancamentos.Length > 0 ? lancamentos : null,
+            };
+
+        [Fact]
+        public void FundoFixo_StatusSomaSuasLiberacoes_LiberacaoOuDespesaSemItensNadaRepete()
+        {
+            var contrato = new MDESLancamentoContrato { dsContrato = "CT-1", dsProcesso = "P-1", dsCliente = "Cliente", dsCategoria = "Custas", pctDespesa = 100, vlDespesa = 300 };
+            var relatorio = new DemostrativoFundoFixo(new[]
+            {
+                Liberacao(1, 900, 540,
+                    new MDESLancamento { cdLancamento = 1, dtDespesa = new System.DateTime(2024, 3, 5), dsDespesa = "Custas", vlDespesa = 300, Contratos = new[] { contrato } },
+                    new MDESLancamento { cdLancamento = 2, dtDespesa = new System.DateTime(2024, 3, 6), dsDespesa = "Correio", vlDespesa = 240 }),
+                Liberacao(2, 600, 450),
+            });
+
+            var linhas = Amostras.LinhasDoPdf(relatorio);
+
+            Assert.Equal(new[] { "05/03/2024 Custas 300,00", "06/03/2024 Correio 240,00" }, linhas.Where(l => Regex.IsMatch(l, @"^\d\d/\d\d/\d{4} ")));
+            Assert.Single(linhas, l => l.Contains("CT-1"));
+            Assert.Equal(new[] { "1.500,00 990,00 510,00" }, linhas.Where(l => Regex.IsMatch(l, @"^[\d.]+,\d\d [\d.]+,\d\d [\d.]+,\d\d$")));
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml;
 using Xunit;
 
 namespace LawOffice.Tests
@@ -9,7 +10,7 @@ namespace LawOffice.Tests
     public class HonorariosTests
     {
         private static readonly Dictionary<string, Lazy<string[]>> Exportadas = new[]
-            { "modelos", "parametros", "banco", "sumarios", "traduzida" }
+            { "modelos", "parametros", "banco", "traduzida" }
             .ToDictionary(n => n, n => new Lazy<string[]>(() => NotaPdf.Honorarios(NotaPdf.Xml("nota-honorarios-" + n + ".xml"))));
 
         private static string[] Paginas(string amostra) => Exportadas[amostra].Value;
@@ -65,13 +66,20 @@ namespace LawOffice.Tests
         }
 
         [Fact]
-        public void Sumario_SumfuncvdhOrdersByRateAndAgruparFoldsTheCategory()
+        public void Sumario_SumfuncvdhOfItsOwnNoteOrdersByRateAndAgruparFoldsTheCategory()
         {
-            foreach (var nro in new[] { "000341", "000342", "000343" })
+            var xml = NotaPdf.Xml("nota-honorarios-sumarios.xml");
+            var semVdh = (XmlElement)xml.SelectSingleNode("//NOTA[2]").CloneNode(true); // first in the file, by category
+            semVdh.SetAttribute("parametros", "TOTCASO");
+            semVdh["NRO"].InnerText = "000340/2024";
+            xml.DocumentElement.PrependChild(semVdh);
+            string[] paginas = NotaPdf.Honorarios(xml);
+
+            foreach (var nro in new[] { "000340", "000341", "000342", "000343" })
             {
-                string sumario = Sumario(Nota("sumarios", nro));
-                int socio = sumario.IndexOf("Bruno Tavares Lima"), senior = sumario.IndexOf("Ana Paula Ribeiro");
-                Assert.True(socio >= 0 && socio < senior && senior < sumario.IndexOf("Estagiário"), sumario);
+                string sumario = Sumario(string.Join(" ", paginas.Where(p => p.Contains(nro))));
+                int socio = sumario.IndexOf("Bruno Tavares Lima"), senior = sumario.IndexOf("Ana Paula Ribeiro"), estagiario = sumario.IndexOf("Estagiário");
+                Assert.True(nro == "000340" ? senior >= 0 && senior < estagiario && estagiario < socio : socio >= 0 && socio < senior && senior < estagiario, sumario);
                 Assert.DoesNotContain("Carla Mendes", sumario);
             }
         }
@@ -137,6 +145,18 @@ namespace LawOffice.Tests
             Assert.DoesNotContain("12º andar", Paginas("traduzida")[0]);   // a short cover still fills its page
             Assert.Contains("Taxa de câmbio (US$ / R$): 4,9962", Nota("parametros", "000321"));
             Assert.Contains("Os honorários fixos de partido são devidos", Nota("parametros", "000321"));
+        }
+
+        [Fact]
+        public void Capa_InPtBrTheShareShowsWithItsPercentSignOnTheCoverAndInTheSummary()
+        {
+            var xml = NotaPdf.Xml("nota-honorarios-traduzida.xml");
+            ((XmlElement)xml.SelectSingleNode("//NOTA")).SetAttribute("idioma", "106");
+            string[] paginas = NotaPdf.Honorarios(xml).Where(p => p.Contains("000351")).ToArray();
+
+            const string parte = "Your share of this invoice, at the percentage of 60,00%"; // its TRADUCAO is English
+            Assert.Contains(parte, paginas[0]);
+            Assert.Contains(parte, paginas.Last());
         }
 
         [Theory]

@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Xml;
 using DataDynamics.ActiveReports.DataSources;
 using LawOfficeUserInterface.FinanceiroMoney.Relatorios.NotaDeHonorarios;
 using Xunit;
@@ -26,6 +29,23 @@ namespace LawOffice.Tests
             Assert.Contains("Bruno Tavares Lima 05:30 2.090,00", linhas);
             Assert.Equal(new[] { "Total: 11:30 5.585,00", "Total: 06:30 2.740,00" }, linhas.Where(l => l.StartsWith("Total:")));
             Assert.Equal("Pagamento por boleto bancário ou depósito identificado até o vencimento.", linhas[linhas.Count - 2]);
+        }
+
+        [Fact]
+        public void NotaAntiga_DuasNotas_CadaResumoMostraASuaNota()
+        {
+            var xml = new XmlDocument();
+            xml.Load(Amostras.Caminho("nota-antiga.xml"));
+            var segunda = xml.SelectSingleNode("//NOTA").CloneNode(true);
+            segunda.SelectSingleNode("RESUMOVALORES/VALORLIQUIDO").InnerText = "1234.00";
+            xml.DocumentElement.AppendChild(segunda);
+            string arquivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            xml.Save(arquivo);
+            var nota = new NotaHonorarioDetalhes();
+            nota.DataSource = new XMLDataSource { FileURL = arquivo, RecordsetPattern = "//NOTA" };
+
+            Assert.Equal(new[] { "Valor líquido: 8.000,00", "Valor líquido: 1.234,00" },
+                Amostras.LinhasDoPdf(nota).Where(l => l.StartsWith("Valor líquido:")));
         }
     }
 }

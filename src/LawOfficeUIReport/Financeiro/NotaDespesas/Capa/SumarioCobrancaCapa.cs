@@ -2,6 +2,7 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Capa
 {
 	using System;
 	using System.ComponentModel;
+	using System.Globalization;
 	using System.Resources;
 	using System.Runtime.CompilerServices;
     using System.Xml;
@@ -109,17 +110,17 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Capa
             // zero-height header boxes bound to the same fields supply the values. A null or
             // unparseable value hides the footer, and so does zero or a negative amount.
             groupFooter3.Visible = txtValorDescontoHeader.Value != null
-                && decimal.TryParse(txtValorDescontoHeader.Value.ToString(), out valor)
+                && decimal.TryParse(txtValorDescontoHeader.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out valor)
                 && valor > decimal.Zero;
 
             groupFooter2.Visible = txtValorAdiantamentosHeader.Value != null
-                && decimal.TryParse(txtValorAdiantamentosHeader.Value.ToString(), out valor)
+                && decimal.TryParse(txtValorAdiantamentosHeader.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out valor)
                 && valor > decimal.Zero;
 
             // The payer's share prints only below 100. For example, 75 shows the line, while 100
             // or a missing value hides it.
             groupFooter4.Visible = txtPercentualParticipacaoHeader.Value != null
-                && decimal.TryParse(txtPercentualParticipacaoHeader.Value.ToString(), out valor)
+                && decimal.TryParse(txtPercentualParticipacaoHeader.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out valor)
                 && valor < 100m;
 
             // The separator under the gross amount is drawn only when at least one line follows it

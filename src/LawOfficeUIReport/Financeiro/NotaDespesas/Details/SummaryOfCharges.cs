@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
 {
@@ -79,11 +80,11 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
             // Hidden header textboxes bound to the same fields let the group header read this
             // record's values before the footers print. A missing, unparsable, zero or negative
             // value hides the section.
-            groupFooter2.Visible = (this.txtValorDescontoHeader.Value != null && decimal.TryParse(this.txtValorDescontoHeader.Value.ToString(), out valor) && valor > 0m);
-            groupFooter3.Visible = (this.txtValorAdiantamentosHeader.Value != null && decimal.TryParse(this.txtValorAdiantamentosHeader.Value.ToString(), out valor) && valor > 0m);
+            groupFooter2.Visible = (this.txtValorDescontoHeader.Value != null && decimal.TryParse(this.txtValorDescontoHeader.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out valor) && valor > 0m);
+            groupFooter3.Visible = (this.txtValorAdiantamentosHeader.Value != null && decimal.TryParse(this.txtValorAdiantamentosHeader.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out valor) && valor > 0m);
             // The payer's share line prints only below 100; a missing or unparsable percentage
             // also hides it.
-            groupFooter4.Visible = ((this.txtPercentualParticipacaoHeader.Value != null && decimal.TryParse(this.txtPercentualParticipacaoHeader.Value.ToString(), out valor) && valor < 100m));
+            groupFooter4.Visible = ((this.txtPercentualParticipacaoHeader.Value != null && decimal.TryParse(this.txtPercentualParticipacaoHeader.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out valor) && valor < 100m));
             // The separator under the detail shows only when a discount or advances line follows.
             line1.Visible = (groupFooter3.Visible || groupFooter2.Visible);
 

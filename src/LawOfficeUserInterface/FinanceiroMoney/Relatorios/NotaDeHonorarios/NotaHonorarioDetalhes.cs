@@ -52,7 +52,7 @@ namespace LawOfficeUserInterface.FinanceiroMoney.Relatorios.NotaDeHonorarios
         private void NotaHonorarioDetalhes_ReportStart(object sender, EventArgs e)
         {
             //carrega resumo
-            subResumo.DataField = "//NOTA";
+            subResumo.DataField = ".";
             NotaHonorarioResumo rptRResumo = new NotaHonorarioResumo();
             rptRResumo.ModeloAUtilizar = ModeloAUtilizar;
             subResumo.Report = rptRResumo;

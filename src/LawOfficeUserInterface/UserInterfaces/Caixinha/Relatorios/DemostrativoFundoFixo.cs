@@ -581,7 +581,7 @@ namespace LawOfficeUserInterface.UserInterfaces.Caixinha.Relatorios
 			this.txtTotalValorTotal.Name = "txtTotalValorTotal";
 			this.txtTotalValorTotal.OutputFormat = resources.GetString("txtTotalValorTotal.OutputFormat");
 			this.txtTotalValorTotal.Style = "font-size: 6.75pt; font-weight: bold; text-align: right";
-			this.txtTotalValorTotal.SummaryGroup = "groupHeader1";
+			this.txtTotalValorTotal.SummaryGroup = "groupHeaderStatus";
 			this.txtTotalValorTotal.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
 			this.txtTotalValorTotal.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
 			this.txtTotalValorTotal.Text = "0,00";
@@ -596,7 +596,7 @@ namespace LawOfficeUserInterface.UserInterfaces.Caixinha.Relatorios
 			this.txtTotalValorLancamento.Name = "txtTotalValorLancamento";
 			this.txtTotalValorLancamento.OutputFormat = resources.GetString("txtTotalValorLancamento.OutputFormat");
 			this.txtTotalValorLancamento.Style = "font-size: 6.75pt; font-weight: bold; text-align: right";
-			this.txtTotalValorLancamento.SummaryGroup = "groupHeader1";
+			this.txtTotalValorLancamento.SummaryGroup = "groupHeaderStatus";
 			this.txtTotalValorLancamento.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
 			this.txtTotalValorLancamento.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
 			this.txtTotalValorLancamento.Text = "0,00";
@@ -611,7 +611,7 @@ namespace LawOfficeUserInterface.UserInterfaces.Caixinha.Relatorios
 			this.txtTotalValorAjuste.Name = "txtTotalValorAjuste";
 			this.txtTotalValorAjuste.OutputFormat = resources.GetString("txtTotalValorAjuste.OutputFormat");
 			this.txtTotalValorAjuste.Style = "font-size: 6.75pt; font-weight: bold; text-align: right";
-			this.txtTotalValorAjuste.SummaryGroup = "groupHeader1";
+			this.txtTotalValorAjuste.SummaryGroup = "groupHeaderStatus";
 			this.txtTotalValorAjuste.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
 			this.txtTotalValorAjuste.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
 			this.txtTotalValorAjuste.Text = "0,00";
@@ -740,8 +740,8 @@ namespace LawOfficeUserInterface.UserInterfaces.Caixinha.Relatorios
 			// direct cast throws if that field holds anything other than an MDESLancamento array.
 			TORMETO.LawOffice.Messages.MDESLancamento [] lancamentos = 
 				(TORMETO.LawOffice.Messages.MDESLancamento []) Fields["DespesasLancamentos"].Value;
-			// When a release has no entries the sub-report keeps whatever Report it was given for
-			// an earlier release, or stays null if none had entries yet.
+			// When a release has no entries the sub-report is left empty.
+			subReportDespesa.Report = null;
 			if ( lancamentos != null )
 			{
 				// A new sub-report is built for each release so each one lists only its own

@@ -276,9 +276,10 @@ namespace LawOfficeUserInterface.UserInterfaces.Caixinha.Relatorios
          // groupHeaderDespesa.
          object codigoLancamento = this.Fields["cdLancamento"].Value;
 
-         // A row whose Contratos field is missing or not an MDESLancamentoContrato array keeps the
-         // previous Report, or null, in the subreport.
+         // A row whose Contratos field is missing or not an MDESLancamentoContrato array leaves the
+         // subreport empty.
          MDESLancamentoContrato[] liContratos = this.Fields["Contratos"].Value as MDESLancamentoContrato[];
+         subReportContrato.Report = null;
 
           if (liContratos != null)
             {

@@ -1,6 +1,7 @@
 #region Using directives
 
 using System;
+using System.Globalization;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
@@ -136,13 +137,13 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             // Discount and advances read their values from hidden zero-height copies in this
             // header, because the visible fields sit in sections formatted later. Null, unparsable
             // or zero values hide the footer.
-            this.groupFooter2.Visible = (this.txtValorDescontoHeader.Value != null && decimal.TryParse(this.txtValorDescontoHeader.Value.ToString(), out dclValorDesconto) && dclValorDesconto > 0.0M);
+            this.groupFooter2.Visible = (this.txtValorDescontoHeader.Value != null && decimal.TryParse(this.txtValorDescontoHeader.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out dclValorDesconto) && dclValorDesconto > 0.0M);
 
-            this.groupFooter3.Visible = (this.txtValorAdiantamentosHeader.Value != null && decimal.TryParse(this.txtValorAdiantamentosHeader.Value.ToString(), out dclValorAdiantamentos) && dclValorAdiantamentos > 0.0M);
+            this.groupFooter3.Visible = (this.txtValorAdiantamentosHeader.Value != null && decimal.TryParse(this.txtValorAdiantamentosHeader.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out dclValorAdiantamentos) && dclValorAdiantamentos > 0.0M);
 
             // The share line shows only for a percentage below 100; a missing or unparsable value
             // hides it, and so does exactly 100.
-            this.groupFooter4.Visible = (this.txtPercentualParticipacaoHeader.Value != null && decimal.TryParse(this.txtPercentualParticipacaoHeader.Value.ToString(), out dclPercentualParticipacao) && dclPercentualParticipacao < 100.0M);
+            this.groupFooter4.Visible = (this.txtPercentualParticipacaoHeader.Value != null && decimal.TryParse(this.txtPercentualParticipacaoHeader.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out dclPercentualParticipacao) && dclPercentualParticipacao < 100.0M);
 
             // The separator line belongs to the detail section but marks off the discount and
             // advances footers, so it shows when either one shows.

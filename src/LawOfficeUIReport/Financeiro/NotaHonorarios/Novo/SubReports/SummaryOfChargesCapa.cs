@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -113,11 +114,11 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             // groupFooter3, so visibility is recomputed each time one of those sections formats.
             // The discount rows show only when the value parses as a decimal greater than zero;
             // null, unparsable, zero or negative values hide them.
-            this.groupFooter3.Visible = this.txtValorDesconto.Value != null && decimal.TryParse(this.txtValorDesconto.Value.ToString(), out valor) && valor > 0;
-            this.groupHeader3.Visible = this.txtValorDesconto.Value != null && decimal.TryParse(this.txtValorDesconto.Value.ToString(), out valor) && valor > 0;
+            this.groupFooter3.Visible = this.txtValorDesconto.Value != null && decimal.TryParse(this.txtValorDesconto.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out valor) && valor > 0;
+            this.groupHeader3.Visible = this.txtValorDesconto.Value != null && decimal.TryParse(this.txtValorDesconto.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out valor) && valor > 0;
             // Advances follow the same rule, for example 0 or an empty value hides the advances
             // row.
-            this.groupFooter2.Visible = this.txtValorAdiantamentos.Value != null && decimal.TryParse(this.txtValorAdiantamentos.Value.ToString(), out valor) && valor > 0;
+            this.groupFooter2.Visible = this.txtValorAdiantamentos.Value != null && decimal.TryParse(this.txtValorAdiantamentos.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out valor) && valor > 0;
 
         }
 
@@ -131,7 +132,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             // shows the payer line and 100 hides it; null or unparsable also hides it.
             var valor = 0.0m;
             // percentual participação do report no layout EUA
-            this.groupFooter4.Visible = this.txtPercentualParticipacaoHeader.Value != null && decimal.TryParse(this.txtPercentualParticipacaoHeader.Value.ToString(), out valor) && valor < 100;
+            this.groupFooter4.Visible = this.txtPercentualParticipacaoHeader.Value != null && decimal.TryParse(this.txtPercentualParticipacaoHeader.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out valor) && valor < 100;
         }
 
         #endregion

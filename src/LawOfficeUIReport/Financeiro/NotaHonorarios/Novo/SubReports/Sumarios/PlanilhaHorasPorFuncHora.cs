@@ -68,7 +68,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 			XmlNode itens = report.XMLDataSource.NodeList[0].ParentNode;
 
             //ordenação dos sumários            
-            String parametros = doc.SelectSingleNode("NOTAS/NOTA").Attributes["parametros"].Value;
+            String parametros = itens.ParentNode.ParentNode.Attributes["parametros"].Value;
             int ordenacao;
             bool existeAgrupamento = false;
             // The SUMFUNCVDH flag in the note's parameters switches the order to hourly rate,

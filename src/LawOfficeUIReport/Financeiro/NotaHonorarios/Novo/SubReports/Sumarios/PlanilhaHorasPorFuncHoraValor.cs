@@ -65,7 +65,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 
             int result;
 
-            string parametros = doc.SelectSingleNode("NOTAS/NOTA").Attributes["parametros"].Value;
+            string parametros = node.ParentNode.ParentNode.Attributes["parametros"].Value;
             bool ordenarPorVenda = (parametros != null && parametros.Contains("SUMFUNCVDH"));
             bool ordenarPorCategoria = false;
 

@@ -76,7 +76,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
       XmlDocument xmlDoc = superReport.XMLDataSource.NodeList[0]["VALOR"].OwnerDocument;
       XmlNode buscaLista = superReport.XMLDataSource.NodeList[0].ParentNode;
 
-      string parametros = xmlDoc.SelectSingleNode("NOTAS/NOTA").Attributes["parametros"].Value;
+      string parametros = buscaLista.ParentNode.ParentNode.Attributes["parametros"].Value;
       // SUMFUNCVDH in the note's parametros switches the order to descending VALORVENDA.
       bool classificacao = parametros != null && parametros.Contains("SUMFUNCVDH") ? true : false;
       int agrupar;
