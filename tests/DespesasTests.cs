@@ -64,9 +64,9 @@ namespace LawOffice.Tests
         public void Colunas_EachNoteStartsAPageWithItsOwnColumn()
         {
             var paginas = Nota("colunas");
-            Assert.Equal(3, paginas.Length);
-            Contem(paginas[0], "Categoria", "Custas judiciais", "Página 1 de 3");
-            Contem(paginas[1], "D-000234/2024", "Profissional", "Tribunal de Justiça", "Página 2 de 3");
+            Assert.Equal(2, paginas.Length); // no blank page after the last note
+            Contem(paginas[0], "Categoria", "Custas judiciais", "Página 1 de 2");
+            Contem(paginas[1], "D-000234/2024", "Profissional", "Tribunal de Justiça", "Página 2 de 2");
             Assert.DoesNotContain("Custas judiciais", paginas[1]);
         }
 
@@ -75,6 +75,20 @@ namespace LawOffice.Tests
         {
             Contem(Nota("casodet")[0], "P-0457", "Judicial cível", "1001234-11.2024.8.26.0100", "Procedimento comum",
                 "399,75", "532,80", "1.932,54");
+        }
+
+        [Fact]
+        public void DuasNotas_EachPageHasTheFooterOfItsOwnNote()
+        {
+            var xml = NotaPdf.Xml("nota-despesas.xml");
+            var notas = xml.SelectNodes("//NOTA");
+            for (int n = 0; n < notas.Count; n++) notas[n]["PAGINARODAPE"].InnerText = "Rodapé da nota " + (n + 1);
+            var paginas = NotaPdf.Despesas(xml);
+            int segunda = Array.FindIndex(paginas, p => p.Contains("D-000119/2024"));
+
+            Assert.True(segunda > 1);
+            for (int i = 0; i < paginas.Length; i++)
+                Contem(paginas[i], i < segunda ? "Rodapé da nota 1" : "Rodapé da nota 2", i < segunda ? "Página" : "Page");
         }
 
         [Fact]

@@ -85,6 +85,23 @@ namespace LawOffice.Tests
         }
 
         [Fact]
+        public void DuasNotas_EachPageHasTheFooterOfItsOwnNote()
+        {
+            var xml = NotaPdf.Xml("nota-honorarios.xml");
+            var notas = xml.SelectNodes("//NOTA");
+            for (int n = 0; n < notas.Count; n++) notas[n]["PAGINARODAPE"].InnerText = "Rodapé da nota " + (n + 1);
+            string[] paginas = NotaPdf.Honorarios(xml);
+            int segunda = Array.FindIndex(paginas, p => p.Contains("000246/2024"));
+
+            Assert.True(segunda > 1);
+            for (int i = 0; i < paginas.Length; i++)
+            {
+                Assert.Contains(i < segunda ? "Rodapé da nota 1" : "Rodapé da nota 2", paginas[i]);
+                Assert.Contains(i < segunda ? "Página" : "Page", paginas[i]);
+            }
+        }
+
+        [Fact]
         public void BancoHoras_PrepaidItemsPrintOnTheirOwnPageWithTheirSummary()
         {
             string[] paginas = Paginas("banco");
@@ -118,6 +135,19 @@ namespace LawOffice.Tests
             Assert.Equal(contrato, texto.Contains("Total do Contrato:") && texto.Contains("3.900,00 Sumário"));
             Assert.Equal(empilhado, texto.Contains("Valor total do caso:"));
             Assert.Equal(solicitante, texto.Contains("Lúcia Prado"));
+        }
+
+        [Fact]
+        public void TotCasoContrHV_StackedCaseTotalsEndAboveTheNextCaseTitle()
+        {
+            using (var pdf = UglyToad.PdfPig.PdfDocument.Open(NotaPdf.HonorariosPdf(NotaPdf.Xml("nota-honorarios-parametros.xml"))))
+            {
+                var palavras = pdf.GetPages().Select(p => p.GetWords().ToList()).First(p => p.Any(w => w.Text == "caso:"));
+                var valorDoCaso = palavras.First(w => w.Text == "caso:").BoundingBox; // "Valor total do caso:" of the first case
+                var tituloSeguinte = palavras.First(w => w.Text == "Acordo").BoundingBox;
+
+                Assert.True(valorDoCaso.Bottom > tituloSeguinte.Top, valorDoCaso + " / " + tituloSeguinte);
+            }
         }
 
         [Fact]

@@ -30,8 +30,9 @@ namespace LawOffice.Tests
         public static string[] Despesas(XmlDocument xml, params MAnexoComBytes[] anexos) =>
             Paginas(ReportFactory.MontaRelatorioDespesas(xml, Logo(), Temp(), Saida(), anexos));
 
-        public static string[] Honorarios(XmlDocument xml) =>
-            Paginas(ReportFactory.MontaRelatorioHonorarios(xml, Logo(), Temp(), Saida()));
+        public static string[] Honorarios(XmlDocument xml) => Paginas(HonorariosPdf(xml));
+
+        public static byte[] HonorariosPdf(XmlDocument xml) => ReportFactory.MontaRelatorioHonorarios(xml, Logo(), Temp(), Saida());
 
         public static string[] Paginas(byte[] pdf)
         {

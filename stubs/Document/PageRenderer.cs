@@ -64,8 +64,8 @@ namespace DataDynamics.ActiveReports.Document
             using (var brush = new SolidBrush(t.ForeColor))
             using (var format = new StringFormat { Alignment = t.Alignment, LineAlignment = StringAlignment.Near })
             {
-                if (!Wraps(t)) format.FormatFlags |= StringFormatFlags.NoWrap;
-                format.FormatFlags |= StringFormatFlags.NoClip;
+                // Clipped to the box, at least one line tall.
+                if (!Wraps(t)) { format.FormatFlags |= StringFormatFlags.NoWrap; rect.Height = Math.Max(rect.Height, font.GetHeight(g)); }
                 g.DrawString(t.Text, font, brush, rect, format);
             }
         }

@@ -111,7 +111,8 @@ namespace DataDynamics.ActiveReports
         private readonly List<Tuple<TextItem, int, Func<int, int, string>>> placedDeferred = new List<Tuple<TextItem, int, Func<int, int, string>>>();
         private Page page;
         private float y, bodyBottom;
-        private bool hasBody, pendingBreak;
+        private bool hasBody, pendingBreak, footerKept;
+        private Band keptFooter;
         public ReportRunner Runner;
 
         public Paginator(ActiveReport report, RunContext context) { this.report = report; this.context = context; }
@@ -129,8 +130,10 @@ namespace DataDynamics.ActiveReports
                 if (hasBody && y + band.PushToBottom > bodyBottom + 0.001f) { EndPage(); StartPage(); PlaceRepeats(band); }
                 y = Math.Max(y, bodyBottom - band.PushToBottom);
             }
-            if (hasBody && y + band.Height > bodyBottom + 0.001f) { EndPage(); StartPage(); PlaceRepeats(band); }
+            // A band with nothing to print that does not fit opens no page.
+            if (hasBody && band.Items.Count > 0 && y + band.Height > bodyBottom + 0.001f) { EndPage(); StartPage(); PlaceRepeats(band); }
             Place(band, y);
+            footerKept = false;
             y += band.Height;
             if (band.Height > 0 || band.Items.Count > 0) hasBody = true;
             if (band.NewPageAfter) pendingBreak = true;
@@ -157,9 +160,21 @@ namespace DataDynamics.ActiveReports
             bodyBottom = ps.PaperHeight - ps.Margins.Bottom - reserve;
         }
 
+        /// <summary>
+        /// Called before the next section is formatted: the page footer is formatted now, in the state of the page's
+        /// last band, and used if that section's bands start a new page.
+        /// </summary>
+        public void KeepFooter()
+        {
+            if (page == null || footerKept) return;
+            keptFooter = Runner.RenderPageSection(Runner.PageFooterSection);
+            footerKept = true;
+        }
+
         private void EndPage()
         {
-            var footer = Runner.RenderPageSection(Runner.PageFooterSection);
+            var footer = footerKept ? keptFooter : Runner.RenderPageSection(Runner.PageFooterSection);
+            footerKept = false;
             if (footer != null) Place(footer, Settings.PaperHeight - Settings.Margins.Bottom - footer.Height);
         }
 

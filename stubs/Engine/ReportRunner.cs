@@ -176,6 +176,7 @@ namespace DataDynamics.ActiveReports
         private List<Band> Emit(Section section, int record, int repeatLevels)
         {
             if (section == null) return null;
+            (sink as Paginator)?.KeepFooter();
             Bind(section, record);
             section.RaiseFormat(report);
             if (!section.Visible) { BindChildren(section, record); return null; }
@@ -279,8 +280,11 @@ namespace DataDynamics.ActiveReports
                 cursor = top + sub.Height;
             }
             float restHeight = section.Height - cursor;
-            // CanShrink: the section ends at its lowest visible control, the blank below is dropped.
-            if (shrink) restHeight = Math.Min(restHeight, pending.Select(c => BottomOf(c) - cursor).DefaultIfEmpty(0).Max());
+            // CanShrink: the section ends at its lowest visible control, the blank below is dropped;
+            // CanGrow: it reaches down to hold that control.
+            float lowest = pending.Select(c => BottomOf(c) - cursor).DefaultIfEmpty(0).Max();
+            if (shrink) restHeight = Math.Min(restHeight, lowest);
+            if (section.CanGrow) restHeight = Math.Max(restHeight, lowest);
             var rest = Take(cursor, -1, restHeight);
             result.Add(rest); own.Add(rest);
 

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
@@ -83,11 +84,16 @@ namespace DataDynamics.ActiveReports.Export.Pdf
             };
             double lineHeight = font.GetHeight();
             double y = rect.Y;
-            foreach (var line in Lines(gfx, font, t.Text, PageRenderer.Wraps(t) ? rect.Width : double.MaxValue))
+            var lines = Lines(gfx, font, t.Text, PageRenderer.Wraps(t) ? rect.Width : double.MaxValue).ToList();
+            // Clipped to the box (at least as tall as its lines, so no glyph is cut at the bottom).
+            gfx.Save();
+            gfx.IntersectClip(new XRect(rect.X, rect.Y, rect.Width, Math.Max(rect.Height, lines.Count * lineHeight)));
+            foreach (var line in lines)
             {
                 gfx.DrawString(line, font, brush, new XRect(rect.X, y, rect.Width, lineHeight), format);
                 y += lineHeight;
             }
+            gfx.Restore();
         }
 
         /// <summary>The text's lines: split at line breaks, then word-wrapped to <paramref name="width"/> points.</summary>

@@ -12,16 +12,6 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo
 	{
         private int ccNotas = 0;
 
-        /// <summary>
-        /// The note printed before the current one. A NOTA's page break comes after its detail is
-        /// formatted, so the next page footer to be formatted still closes the last page of the
-        /// previous note.
-        /// </summary>
-        private XmlNode noNotaAtual;
-        private XmlNode noNotaAnterior;
-        private XmlNode traducaoNotaAnterior;
-        private bool rodapeDaNotaAnterior;
-
 		private DataDynamics.ActiveReports.PageHeader pageHeader;
 		private DataDynamics.ActiveReports.Detail detail;
 		private DataDynamics.ActiveReports.SubReport subReportContent;
@@ -56,12 +46,6 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo
             // empty (TemplateFolhaRosto calls IndexOf on it).
             XmlNode noNota = GetDetailNode(".");
 
-            TemplateFolhaRosto anterior = subReportContent.Report as TemplateFolhaRosto;
-            traducaoNotaAnterior = anterior != null ? anterior.TraducaoXML : null;
-            noNotaAnterior = noNotaAtual;
-            noNotaAtual = noNota;
-            rodapeDaNotaAnterior = ccNotas >= 1;
-
             //
             // Uma folha de rosto nova para cada nota, com o modelo, o idioma e os parâmetros dela.
             subReportContent.Report = new TemplateFolhaRosto()
@@ -91,14 +75,6 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo
             {
                 XmlNode xmlTraducaoLocal;
                 TraducaoXML = xmlTraducaoLocal = subReport.TraducaoXML;
-                if (rodapeDaNotaAnterior)
-                {
-                    // Last page of the previous note: its footer text and its language.
-                    TraducaoXML = xmlTraducaoLocal = traducaoNotaAnterior;
-                    XmlNode noRodape = noNotaAnterior != null ? noNotaAnterior.SelectSingleNode("PAGINARODAPE") : null;
-                    txtRodape.Text = noRodape != null ? noRodape.InnerText : "";
-                    rodapeDaNotaAnterior = false;
-                }
                 if (xmlTraducaoLocal != null)
                 {
                     string valorItemTraducao;
