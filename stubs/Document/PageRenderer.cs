@@ -60,13 +60,17 @@ namespace DataDynamics.ActiveReports.Document
             if (string.IsNullOrEmpty(t.Text)) return;
             var style = (t.Bold ? FontStyle.Bold : FontStyle.Regular) | (t.Italic ? FontStyle.Italic : FontStyle.Regular);
             float size = Math.Max(1f, t.FontSize / 72f * pixelsPerInch);
-            using (var font = new Font(t.FontName ?? "Arial", size, style, GraphicsUnit.World))
+            using (var font = new Font("DejaVu Sans", size, style, GraphicsUnit.World)) // the font PdfExport draws with
             using (var brush = new SolidBrush(t.ForeColor))
             using (var format = new StringFormat { Alignment = t.Alignment, LineAlignment = StringAlignment.Near })
             {
-                // Clipped to the box, at least one line tall.
-                if (!Wraps(t)) { format.FormatFlags |= StringFormatFlags.NoWrap; rect.Height = Math.Max(rect.Height, font.GetHeight(g)); }
+                if (!Wraps(t)) format.FormatFlags |= StringFormatFlags.NoWrap;
+                format.FormatFlags |= StringFormatFlags.NoClip;
+                // Clipped to the box's width (a font size above and below it, so no glyph is cut at its top or bottom).
+                var state = g.Save();
+                g.SetClip(new RectangleF(rect.X, rect.Y - size, rect.Width, rect.Height + 2 * size), CombineMode.Intersect);
                 g.DrawString(t.Text, font, brush, rect, format);
+                g.Restore(state);
             }
         }
     }

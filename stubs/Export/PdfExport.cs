@@ -85,9 +85,9 @@ namespace DataDynamics.ActiveReports.Export.Pdf
             double lineHeight = font.GetHeight();
             double y = rect.Y;
             var lines = Lines(gfx, font, t.Text, PageRenderer.Wraps(t) ? rect.Width : double.MaxValue).ToList();
-            // Clipped to the box (at least as tall as its lines, so no glyph is cut at the bottom).
+            // Clipped to the box's width (a font size above and below its lines, so no glyph is cut at its top or bottom).
             gfx.Save();
-            gfx.IntersectClip(new XRect(rect.X, rect.Y, rect.Width, Math.Max(rect.Height, lines.Count * lineHeight)));
+            gfx.IntersectClip(new XRect(rect.X, rect.Y - font.Size, rect.Width, Math.Max(rect.Height, lines.Count * lineHeight) + 2 * font.Size));
             foreach (var line in lines)
             {
                 gfx.DrawString(line, font, brush, new XRect(rect.X, y, rect.Width, lineHeight), format);
