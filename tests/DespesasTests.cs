@@ -11,8 +11,7 @@ namespace LawOffice.Tests
     /// <summary>Each variant of the expense note, run on its sample in example/dados and read back from the PDF.</summary>
     public class DespesasTests
     {
-        private static string[] Nota(string arquivo, params MAnexoComBytes[] anexos) =>
-            NotaPdf.Despesas(NotaPdf.Xml("nota-despesas-" + arquivo + ".xml"), anexos);
+        private static string[] Nota(string arquivo) => NotaPdf.Despesas(NotaPdf.Xml("nota-despesas-" + arquivo + ".xml"));
 
         private static void Contem(string texto, params string[] partes)
         {
@@ -112,8 +111,11 @@ namespace LawOffice.Tests
         [Fact]
         public void PrintAnexo_NoteWithAttachmentsEndsWithOnePagePerImage()
         {
-            var paginas = Nota("anexos", Anexo("comprovante.png"), Anexo("recibo.pdf"));
+            var pdf = NotaPdf.DespesasPdf(NotaPdf.Xml("nota-despesas-anexos.xml"), Anexo("comprovante.png"), Anexo("recibo.pdf"));
+            var paginas = NotaPdf.Paginas(pdf);
             Assert.Equal(5, paginas.Length);
+            // the logo (240 px) on every page; the image itself, then each PDF page at 300 dpi, on the attachment pages
+            Assert.Equal(new[] { 240, 400, 2550, 2550, 240 }, NotaPdf.LargurasDasImagens(pdf));
             Contem(paginas[1], "Anexos por Despesas", "comprovante");
             Assert.Contains("recibo_page1", paginas[2]);
             Assert.Contains("recibo_page2", paginas[3]);
@@ -124,8 +126,10 @@ namespace LawOffice.Tests
         [Fact]
         public void PrintAnexoEcon_AttachmentPageAppendedAfterTheReport()
         {
-            var paginas = Nota("economia", Anexo("recibo.pdf"));
+            var pdf = NotaPdf.DespesasPdf(NotaPdf.Xml("nota-despesas-economia.xml"), Anexo("recibo.pdf"));
+            var paginas = NotaPdf.Paginas(pdf);
             Assert.Equal(2, paginas.Length);
+            Assert.Equal(new[] { 240, 1275 }, NotaPdf.LargurasDasImagens(pdf)); // the logo, then the PDF's first page at 150 dpi
             Assert.Contains("D-000240/2024", paginas[0]);
             Assert.Equal("recibo", paginas[1]);
         }

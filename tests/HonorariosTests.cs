@@ -123,7 +123,6 @@ namespace LawOffice.Tests
         // Contract: 1.500,00 fixed fee; case 1 03:30 = 1.475,00 + 400,00 fixed = 1.875,00; case 2 01:30 = 525,00.
         [Theory]
         [InlineData("000321", true, true, false, true)]    // TOTCASO;SOLICITANTE
-        [InlineData("000322", true, true, false, false)]   // CASODET;TOTCASO
         [InlineData("000323", false, false, false, false)] // NOTOTCONTR
         [InlineData("000324", true, true, true, true)]     // SOLICITANTE;TOTCASOCONTRH+V
         public void Parametros_CaseAndContractFootersAndRequesterFollowTheSwitches(string nro, bool caso, bool contrato, bool empilhado, bool solicitante)

@@ -27,8 +27,10 @@ namespace LawOffice.Tests
 
         public static Bitmap Logo() => new Bitmap(Dados("logo.png"));
 
-        public static string[] Despesas(XmlDocument xml, params MAnexoComBytes[] anexos) =>
-            Paginas(ReportFactory.MontaRelatorioDespesas(xml, Logo(), Temp(), Saida(), anexos));
+        public static string[] Despesas(XmlDocument xml, params MAnexoComBytes[] anexos) => Paginas(DespesasPdf(xml, anexos));
+
+        public static byte[] DespesasPdf(XmlDocument xml, params MAnexoComBytes[] anexos) =>
+            ReportFactory.MontaRelatorioDespesas(xml, Logo(), Temp(), Saida(), anexos);
 
         public static string[] Honorarios(XmlDocument xml) => Paginas(HonorariosPdf(xml));
 
@@ -38,6 +40,13 @@ namespace LawOffice.Tests
         {
             using (var doc = PdfDocument.Open(pdf))
                 return doc.GetPages().Select(p => string.Join(" ", p.GetWords().Select(w => w.Text))).ToArray();
+        }
+
+        /// <summary>Per page, the width in pixels of its widest image (0 for none).</summary>
+        public static int[] LargurasDasImagens(byte[] pdf)
+        {
+            using (var doc = PdfDocument.Open(pdf))
+                return doc.GetPages().Select(p => p.GetImages().Select(i => i.WidthInSamples).DefaultIfEmpty(0).Max()).ToArray();
         }
     }
 }

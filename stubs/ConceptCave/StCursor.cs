@@ -13,16 +13,13 @@ namespace ConceptCave.WaitCursor
         /// Shows <paramref name="cursor"/> (as Cursor.Current) until disposed. The code wraps synchronous work on the
         /// UI thread in it, during which no timer can fire and no other thread may touch the cursor, so a delayed
         /// showing could only ever happen after the work; the cursor is therefore shown at once and
-        /// <paramref name="delay"/> is only kept.
+        /// <paramref name="delay"/> is not used.
         /// </summary>
         public StCursor(Cursor cursor, TimeSpan delay)
         {
-            Delay = delay;
             previous = Cursor.Current;
             Cursor.Current = cursor;
         }
-
-        public TimeSpan Delay { get; }
 
         /// <summary>Puts back the cursor that was current when this was created.</summary>
         public void Dispose()

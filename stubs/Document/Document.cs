@@ -22,8 +22,6 @@ namespace DataDynamics.ActiveReports.Document
         public int Count => list.Count;
         public Page this[int index] => list[index];
         public void Add(Page page) => list.Add(page);
-        public void Insert(int index, Page page) => list.Insert(index, page);
-        public void RemoveAt(int index) => list.RemoveAt(index);
         public void Clear() => list.Clear();
 
         public IEnumerator<Page> GetEnumerator() => list.GetEnumerator();

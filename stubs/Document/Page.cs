@@ -7,7 +7,6 @@ namespace DataDynamics.ActiveReports.Document
     public class Margins
     {
         public float Left, Right, Top, Bottom;
-        public Margins() { }
         public Margins(float left, float right, float top, float bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
     }
 
@@ -15,7 +14,7 @@ namespace DataDynamics.ActiveReports.Document
     {
         public Page(float width, float height, Margins margins)
         {
-            Width = width; Height = height; Margins = margins ?? new Margins();
+            Width = width; Height = height; Margins = margins;
         }
 
         /// <summary>Size of the page in inches.</summary>
@@ -23,7 +22,7 @@ namespace DataDynamics.ActiveReports.Document
         public float Height { get; set; }
         public Margins Margins { get; }
         public Font Font { get; set; } = new Font("Arial", 10f);
-        public List<PageItem> Items { get; } = new List<PageItem>();
+        internal List<PageItem> Items { get; } = new List<PageItem>();
 
         /// <summary>Size in inches of text wrapped in the given width (inches).</summary>
         public SizeF MeasureParagraphHeight(string text, float width, Font font, StringFormat format)

@@ -5,13 +5,13 @@ using System.Drawing;
 
 namespace DataDynamics.ActiveReports.Document
 {
-    public abstract class PageItem
+    internal abstract class PageItem
     {
         public float X, Y, Width, Height;
     }
 
     /// <summary>One line of text in its box.</summary>
-    public class TextItem : PageItem
+    internal class TextItem : PageItem
     {
         public string Text;
         public string FontName = "Arial";
@@ -23,7 +23,7 @@ namespace DataDynamics.ActiveReports.Document
     }
 
     /// <summary>A line from (X, Y) to (X2, Y2).</summary>
-    public class LineItem : PageItem
+    internal class LineItem : PageItem
     {
         public float X2, Y2;
         public float LineWeight = 1f;
@@ -32,7 +32,7 @@ namespace DataDynamics.ActiveReports.Document
     }
 
     /// <summary>A rectangle, filled and/or outlined.</summary>
-    public class BoxItem : PageItem
+    internal class BoxItem : PageItem
     {
         public Color FillColor = Color.Transparent;
         public Color LineColor = Color.Transparent;
@@ -40,7 +40,7 @@ namespace DataDynamics.ActiveReports.Document
     }
 
     /// <summary>An image (PNG bytes) stretched into its box.</summary>
-    public class ImageItem : PageItem
+    internal class ImageItem : PageItem
     {
         public byte[] Png;
     }

@@ -7,7 +7,7 @@ using System.IO;
 
 namespace DataDynamics.ActiveReports.Document
 {
-    public static class PageRenderer
+    internal static class PageRenderer
     {
         /// <summary>
         /// Draws the page's items on <paramref name="g"/> (in its PageUnit) with the page's top-left

@@ -79,7 +79,6 @@ namespace DataDynamics.ActiveReports
                 switch (value)
                 {
                     case PaperKind.Letter: PaperWidth = 8.5f; PaperHeight = 11f; break;
-                    case PaperKind.Legal: PaperWidth = 8.5f; PaperHeight = 14f; break;
                     case PaperKind.A4: PaperWidth = 8.27f; PaperHeight = 11.69f; break;
                 }
             }

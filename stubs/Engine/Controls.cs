@@ -13,7 +13,7 @@ namespace DataDynamics.ActiveReports
     public enum SummaryFunc { Sum, Max }
     public enum TextAlignment { Left, Center, Right }
     public enum LineStyle { Solid, Dash }
-    public enum SizeModes { Clip, Stretch, Zoom }
+    public enum SizeModes { Clip, Zoom }
     public enum PictureAlignment { Center, TopLeft, TopRight }
 
     public struct PaddingEx

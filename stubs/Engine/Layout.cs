@@ -15,17 +15,17 @@ namespace DataDynamics.ActiveReports
     {
         public float Height;
         public List<PageItem> Items = new List<PageItem>();
-        public bool NewPageBefore, NewPageAfter;
+        public bool NewPageBefore;
         /// <summary>First band of a PrintAtBottom footer: the height of all its bands, placed at the foot of the page.</summary>
         public float PushToBottom;
         /// <summary>Group headers printed again at the top of a page this band starts.</summary>
         public List<Band> Repeat = new List<Band>();
 
-        public bool IsEmpty { get { return Height <= 0 && Items.Count == 0 && !NewPageBefore && !NewPageAfter; } }
+        public bool IsEmpty { get { return Height <= 0 && Items.Count == 0 && !NewPageBefore; } }
 
         public Band Shifted(float dx)
         {
-            var b = new Band { Height = Height, NewPageBefore = NewPageBefore, NewPageAfter = NewPageAfter, PushToBottom = PushToBottom };
+            var b = new Band { Height = Height, NewPageBefore = NewPageBefore, PushToBottom = PushToBottom };
             foreach (var i in Items) b.Items.Add(Items2.Copy(i, dx, 0));
             foreach (var r in Repeat) b.Repeat.Add(r.Shifted(dx));
             return b;
@@ -111,7 +111,7 @@ namespace DataDynamics.ActiveReports
         private readonly List<Tuple<TextItem, int, Func<int, int, string>>> placedDeferred = new List<Tuple<TextItem, int, Func<int, int, string>>>();
         private Page page;
         private float y, bodyBottom;
-        private bool hasBody, pendingBreak, footerKept;
+        private bool hasBody, footerKept;
         private Band keptFooter;
         public ReportRunner Runner;
 
@@ -123,8 +123,7 @@ namespace DataDynamics.ActiveReports
         public void Add(Band band)
         {
             if (page == null) StartPage();
-            else if ((band.NewPageBefore || pendingBreak) && hasBody) { EndPage(); StartPage(); PlaceRepeats(band); }
-            pendingBreak = false;
+            else if (band.NewPageBefore && hasBody) { EndPage(); StartPage(); PlaceRepeats(band); }
             if (band.PushToBottom > 0)
             {
                 if (hasBody && y + band.PushToBottom > bodyBottom + 0.001f) { EndPage(); StartPage(); PlaceRepeats(band); }
@@ -136,7 +135,6 @@ namespace DataDynamics.ActiveReports
             footerKept = false;
             y += band.Height;
             if (band.Height > 0 || band.Items.Count > 0) hasBody = true;
-            if (band.NewPageAfter) pendingBreak = true;
         }
 
         private void PlaceRepeats(Band band)

@@ -2,7 +2,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Globalization;
 using System.Reflection;
@@ -28,8 +27,6 @@ namespace DataDynamics.ActiveReports
         {
             object ds = report.DataSource;
             if (ds is XMLDataSource xml) { xml.Open(); return new XmlRecords(xml); }
-            if (ds is DataSet set) ds = set.Tables.Count > 0 ? set.Tables[0] : null;
-            if (ds is IListSource source && !(ds is DataTable)) ds = source.GetList();
             if (ds is DataTable table) return new ListRecords(table.DefaultView);
             if (ds is IEnumerable items && !(ds is string)) return new ListRecords(items);
             return new SingleEmptyRecord();

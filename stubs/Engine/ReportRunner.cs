@@ -291,8 +291,7 @@ namespace DataDynamics.ActiveReports
             if (section.BackColor.A > 0)
                 foreach (var b in own.Where(b => b.Height > 0))
                     b.Items.Insert(0, new BoxItem { X = 0, Y = 0, Width = report.PrintWidth, Height = b.Height, FillColor = section.BackColor });
-            if (section.NewPage == NewPage.Before || section.NewPage == NewPage.BeforeAfter) result[0].NewPageBefore = true;
-            if (section.NewPage == NewPage.After || section.NewPage == NewPage.BeforeAfter) result[result.Count - 1].NewPageAfter = true;
+            if (section.NewPage == NewPage.Before) result[0].NewPageBefore = true;
             return result.Where(b => !b.IsEmpty).ToList();
         }
 
@@ -416,7 +415,7 @@ namespace DataDynamics.ActiveReports
         {
             var image = p.LoadedImage;
             float w = p.Width, h = p.Height, x = p.Left, y = p.Top - top;
-            if (p.SizeMode != SizeModes.Stretch && image.Width > 0 && image.Height > 0)
+            if (image.Width > 0 && image.Height > 0)
             {
                 float iw = image.Width / Math.Max(1f, image.HorizontalResolution);
                 float ih = image.Height / Math.Max(1f, image.VerticalResolution);

@@ -6,7 +6,7 @@ using System.Drawing;
 
 namespace DataDynamics.ActiveReports
 {
-    public enum NewPage { None, Before, After, BeforeAfter }
+    public enum NewPage { None, Before }
     public enum RepeatStyle { None, OnPageIncludeNoDetail }
     public enum GroupKeepTogether { None, FirstDetail, All }
 

@@ -1,7 +1,6 @@
 // Stand-in for the DataDynamics ActiveReports viewer toolbar (not to be had here): the tools of the Viewer
 // control, shown on a WinForms ToolStrip. The viewer fills Tools with its built-in tools first; code may add its own.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -42,7 +41,6 @@ namespace DataDynamics.ActiveReports.Toolbar
         /// <summary>What a built-in tool does when clicked while it still has the Id it was made with.</summary>
         internal Action BuiltInAction;
         internal int BuiltInId;
-        internal string BuiltInName;
 
         internal abstract ToolStripItem CreateItem();
 
@@ -128,13 +126,12 @@ namespace DataDynamics.ActiveReports.Toolbar
         }
     }
 
-    public class ToolsCollection : IEnumerable<Tool>
+    public class ToolsCollection
     {
         private readonly List<Tool> tools = new List<Tool>();
         private readonly Toolbar owner;
         internal ToolsCollection(Toolbar owner) { this.owner = owner; }
 
-        public int Count => tools.Count;
         public Tool this[int index] => tools[index];
 
         /// <summary>Appends the tool to the toolbar and returns its index.</summary>
@@ -144,9 +141,6 @@ namespace DataDynamics.ActiveReports.Toolbar
             owner.Attach(tool);
             return tools.Count - 1;
         }
-
-        public IEnumerator<Tool> GetEnumerator() => tools.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => tools.GetEnumerator();
     }
 
     /// <summary>The viewer's toolbar: its tools, the images they use, and the ToolStrip that shows them.</summary>

@@ -25,35 +25,28 @@ namespace DataDynamics.ActiveReports.Viewer
 
     public class Viewer : UserControl
     {
-        // Control tree (the code focuses Controls[0].Controls[3].Controls[0].Controls[0], Viewer3.cs:216, so the
-        // page canvas sits at exactly that place):
-        //   this.Controls[0]  body            Panel; only the strip docks (top), the rest is laid out by hand, since
-        //                                   docking several children would tie their layout to this child order
+        // Control tree (the tests reach the ToolStrip at Controls[0].Controls[0]; Viewer3.cs:216 focuses
+        // Controls[0].Controls[3].Controls[0].Controls[0], which is not there: it throws and Viewer3 swallows that):
+        //   this.Controls[0]  body            Panel; the strip docks (top), the scroller is laid out below it by hand,
+        //                                   since a Fill child after the strip would be docked first, under the strip
         //     [0] strip                       ToolStrip with the Toolbar's tools (tools that do not fit go to its overflow menu)
-        //     [1] toc                         TreeView of the table of contents (hidden until the TOC tool)
-        //     [2] tocSplit                    thin bar between the contents and the pages
-        //     [3] pageArea                    Panel
-        //           [0] scroller              Panel, AutoScroll
-        //                 [0] canvas          the pages, focusable (arrow/page keys, wheel)
+        //     [1] scroller                    Panel, AutoScroll
+        //           [0] canvas                the pages, focusable (Up/Down keys and the wheel scroll)
         private readonly Panel body = new Panel { Dock = DockStyle.Fill };
         private readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
-        private readonly TreeView toc = new TreeView { Visible = false };
-        private readonly Panel tocSplit = new Panel { Visible = false, BackColor = SystemColors.ControlDark };
-        private readonly Panel pageArea = new Panel();
-        private readonly Panel scroller = new Panel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.DimGray };
+        private readonly Panel scroller = new Panel { AutoScroll = true, BackColor = Color.DimGray };
         private readonly PageCanvas canvas;
 
         private ARDocument document;
-        private readonly Stack<int> back = new Stack<int>(), forward = new Stack<int>();
         private EditTool zoomBox, pageBox;
-        private Tool first, previous, next, last, backTool, forwardTool;
+        private Tool first, previous, next, last;
         private int overflowed; // tools in the strip's overflow menu after its last layout
 
         public Viewer()
         {
             canvas = new PageCanvas(this);
             ReportViewer = new ReportViewer(this);
-            TableOfContents = new TableOfContents(toc);
+            TableOfContents = new TableOfContents();
             Toolbar = new TB.Toolbar(strip);
             strip.ImageList = Toolbar.Images;
             Toolbar.ToolClicked += OnToolClicked;
@@ -66,12 +59,9 @@ namespace DataDynamics.ActiveReports.Viewer
             };
 
             scroller.Controls.Add(canvas);
-            pageArea.Controls.Add(scroller);
             body.Controls.Add(strip);
-            body.Controls.Add(toc);
-            body.Controls.Add(tocSplit);
-            body.Controls.Add(pageArea);
-            body.Layout += (s, e) => LayoutBody();
+            body.Controls.Add(scroller);
+            body.Layout += (s, e) => scroller.SetBounds(0, strip.Height, body.ClientSize.Width, Math.Max(0, body.ClientSize.Height - strip.Height));
             scroller.Resize += (s, e) => RefreshView();
             Controls.Add(body);
             Size = new Size(600, 400);
@@ -89,7 +79,6 @@ namespace DataDynamics.ActiveReports.Viewer
                 if (document != null) document.Loaded -= OnDocumentLoaded;
                 document = value ?? new ARDocument();
                 document.Loaded += OnDocumentLoaded;
-                back.Clear(); forward.Clear();
                 ReportViewer.SetPage(0);
                 RefreshView();
             }
@@ -101,42 +90,14 @@ namespace DataDynamics.ActiveReports.Viewer
         /// <summary>Kept only (tab titles are not shown).</summary>
         public int TabTitleLength { get; set; }
 
-        private ResourceManager localize;
-
-        /// <summary>
-        /// Strings for the built-in tools: "&lt;Tool&gt;.Caption" and "&lt;Tool&gt;.ToolTip" (tool names as in AddBuiltInTools);
-        /// strings the manager does not have, or a manager whose resources are missing, leave the English ones.
-        /// </summary>
-        public ResourceManager Localize
-        {
-            get => localize;
-            set
-            {
-                localize = value;
-                if (value == null) return;
-                foreach (var tool in Toolbar.Tools.Where(t => t.BuiltInName != null))
-                {
-                    var caption = Lookup(tool.BuiltInName + ".Caption");
-                    var tip = Lookup(tool.BuiltInName + ".ToolTip");
-                    if (caption != null && tool is TB.Button) tool.Caption = caption;
-                    if (tip != null) tool.ToolTip = tip;
-                }
-            }
-        }
-
-        private string Lookup(string key)
-        {
-            try { return localize.GetString(key); }
-            catch (MissingManifestResourceException) { return null; }
-            catch (InvalidOperationException) { return null; }
-        }
+        /// <summary>Kept only (the tools keep their English strings: the resource the code names is not in its assembly).</summary>
+        public ResourceManager Localize { get; set; }
 
         /// <summary>Raised on every toolbar click, before a built-in tool does its own action.</summary>
         public event ToolClickEventHandler ToolClick;
 
         private void OnDocumentLoaded(object sender, EventArgs e)
         {
-            back.Clear(); forward.Clear();
             ReportViewer.SetPage(0);
             RefreshView();
         }
@@ -153,45 +114,45 @@ namespace DataDynamics.ActiveReports.Viewer
         private void AddBuiltInTools()
         {
             int id = 0;
-            Func<string, string, string, Action, Tool> button = (name, caption, tip, action) =>
+            Func<string, string, Action, Tool> button = (caption, tip, action) =>
             {
                 var b = new TB.Button { Caption = caption, ToolTip = tip, ButtonStyle = ButtonStyle.TextOnly };
-                return AddBuiltIn(b, ++id, name, action);
+                return AddBuiltIn(b, ++id, action);
             };
-            Action separator = () => AddBuiltIn(new Separator(), ++id, null, null);
+            Action separator = () => AddBuiltIn(new Separator(), ++id, null);
 
-            button("TableOfContents", "Contents", "Table of contents", () => { toc.Visible = !toc.Visible; LayoutBody(); });  // 0
-            separator();                                                                                                 // 1
-            button("Print", "&Print...", "Print", PrintDocument);                                                        // 2
-            separator();                                                                                                 // 3
-            button("Copy", "Copy", "Copy the text of the current page", CopyPage);                                      // 4
-            button("Find", "Find", "Find (not available)", null);                                                        // 5
-            separator();                                                                                                 // 6
-            button("SinglePage", "Single", "Single page view", () => ReportViewer.ViewType = ViewType.Normal);          // 7
-            button("MultiplePage", "Multiple", "Multiple page view", () => ReportViewer.ViewType = ViewType.PageView);   // 8
-            button("Continuous", "Continuous", "Continuous view", () => ReportViewer.ViewType = ViewType.Continuous);   // 9
-            separator();                                                                                                 // 10
-            button("ZoomOut", "-", "Zoom out", () => ReportViewer.Zoom = ReportViewer.Zoom / 1.25f);                     // 11
-            button("ZoomIn", "+", "Zoom in", () => ReportViewer.Zoom = ReportViewer.Zoom * 1.25f);                       // 12
+            // Tools without an action are plain buttons kept so that the indexes the code uses (2, 8, 9, 23) do not move.
+            button("Contents", "Table of contents (not available)", null);                                    // 0
+            separator();                                                                                       // 1
+            button("&Print...", "Print", PrintDocument);                                                       // 2
+            separator();                                                                                       // 3
+            button("Copy", "Copy (not available)", null);                                                      // 4
+            button("Find", "Find (not available)", null);                                                      // 5
+            separator();                                                                                       // 6
+            button("Single", "Single page view", () => ReportViewer.ViewType = ViewType.Normal);               // 7
+            button("Multiple", "Multiple page view", () => ReportViewer.ViewType = ViewType.PageView);         // 8
+            button("Continuous", "Continuous view", () => ReportViewer.ViewType = ViewType.Continuous);        // 9
+            separator();                                                                                       // 10
+            button("-", "Zoom out", () => ReportViewer.Zoom = ReportViewer.Zoom / 1.25f);                      // 11
+            button("+", "Zoom in", () => ReportViewer.Zoom = ReportViewer.Zoom * 1.25f);                       // 12
             zoomBox = new EditTool { Choices = new[] { "50%", "75%", "100%", "125%", "150%", "200%", "400%" }, Width = 80, Commit = CommitZoom };
-            AddBuiltIn(zoomBox, ++id, "Zoom", null).ToolTip = "Zoom";                                                  // 13
-            separator();                                                                                                 // 14
-            first = button("FirstPage", "|<", "First page", () => GoTo(0));                                              // 15
-            previous = button("PreviousPage", "<", "Previous page", () => GoTo(ReportViewer.CurrentPage - PageStep));    // 16
+            AddBuiltIn(zoomBox, ++id, null).ToolTip = "Zoom";                                                  // 13
+            separator();                                                                                       // 14
+            first = button("|<", "First page", () => GoTo(0));                                                 // 15
+            previous = button("<", "Previous page", () => GoTo(ReportViewer.CurrentPage - PageStep));          // 16
             pageBox = new EditTool { Width = 90, Commit = CommitPage };
-            AddBuiltIn(pageBox, ++id, "PageNumber", null).ToolTip = "Page";                                            // 17
-            next = button("NextPage", ">", "Next page", () => GoTo(ReportViewer.CurrentPage + PageStep));                // 18
-            last = button("LastPage", ">|", "Last page", () => GoTo(PageCount - 1));                                     // 19
-            separator();                                                                                                 // 20
-            backTool = button("Back", "Back", "Back to the page shown before", () => Step(back, forward));              // 21
-            forwardTool = button("Forward", "Forward", "Forward", () => Step(forward, back));                           // 22
-            button("Annotations", "Annotations", "Annotations (not available)", null);                                  // 23
+            AddBuiltIn(pageBox, ++id, null).ToolTip = "Page";                                                  // 17
+            next = button(">", "Next page", () => GoTo(ReportViewer.CurrentPage + PageStep));                  // 18
+            last = button(">|", "Last page", () => GoTo(PageCount - 1));                                       // 19
+            separator();                                                                                       // 20
+            button("Back", "Back (not available)", null);                                                      // 21
+            button("Forward", "Forward (not available)", null);                                                // 22
+            button("Annotations", "Annotations (not available)", null);                                        // 23
         }
 
-        private Tool AddBuiltIn(Tool tool, int id, string name, Action action)
+        private Tool AddBuiltIn(Tool tool, int id, Action action)
         {
             tool.Id = tool.BuiltInId = id;
-            tool.BuiltInName = name;
             tool.BuiltInAction = action;
             Toolbar.Tools.Add(tool);
             return tool;
@@ -201,14 +162,6 @@ namespace DataDynamics.ActiveReports.Viewer
         {
             try { document.Print(true, true); }
             catch (Exception ex) { MessageBox.Show(this, ex.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); }
-        }
-
-        private void CopyPage()
-        {
-            if (PageCount == 0) return;
-            var text = string.Join(Environment.NewLine, document.Pages[ReportViewer.CurrentPage].Items.OfType<TextItem>()
-                .OrderBy(t => t.Y).ThenBy(t => t.X).Select(t => t.Text));
-            if (text.Length > 0) Clipboard.SetText(text);
         }
 
         private void CommitZoom(string text)
@@ -227,29 +180,15 @@ namespace DataDynamics.ActiveReports.Viewer
 
         // ---- pages and navigation -------------------------------------------------------------------------------
 
-        internal int PageCount => document?.Pages.Count ?? 0;
+        private int PageCount => document?.Pages.Count ?? 0;
 
         private int PageStep => ReportViewer.ViewType == ViewType.PageView ? Math.Max(1, ReportViewer.MultiplePageCols * ReportViewer.MultiplePageRows) : 1;
 
-        /// <summary>Shows the page at <paramref name="index"/> (0-based), remembering the one shown before for Back.</summary>
+        /// <summary>Shows the page at <paramref name="index"/> (0-based).</summary>
         internal void GoTo(int index)
         {
             index = Math.Max(0, Math.Min(index, PageCount - 1));
             if (PageCount == 0 || index == ReportViewer.CurrentPage) { UpdateTools(); return; }
-            back.Push(ReportViewer.CurrentPage);
-            forward.Clear();
-            ShowPage(index);
-        }
-
-        private void Step(Stack<int> from, Stack<int> to)
-        {
-            if (from.Count == 0) return;
-            to.Push(ReportViewer.CurrentPage);
-            ShowPage(Math.Min(from.Pop(), Math.Max(0, PageCount - 1)));
-        }
-
-        private void ShowPage(int index)
-        {
             ReportViewer.SetPage(index);
             RefreshView();
             if (ReportViewer.ViewType == ViewType.Continuous)
@@ -285,23 +224,6 @@ namespace DataDynamics.ActiveReports.Viewer
             zoomBox.Text = Math.Round(ReportViewer.Zoom * 100) + "%";
             first.Enabled = previous.Enabled = current > 0;
             next.Enabled = last.Enabled = current < PageCount - 1;
-            backTool.Enabled = back.Count > 0;
-            forwardTool.Enabled = forward.Count > 0;
-        }
-
-        private void LayoutBody()
-        {
-            int w = body.ClientSize.Width, h = body.ClientSize.Height;
-            int top = strip.Height;
-            int left = 0;
-            tocSplit.Visible = toc.Visible;
-            if (toc.Visible)
-            {
-                toc.SetBounds(0, top, Math.Min(toc.Width, w / 2), h - top);
-                tocSplit.SetBounds(toc.Width, top, 3, h - top);
-                left = toc.Width + 3;
-            }
-            pageArea.SetBounds(left, top, Math.Max(0, w - left), Math.Max(0, h - top));
         }
 
         protected override void Dispose(bool disposing)
@@ -404,23 +326,13 @@ namespace DataDynamics.ActiveReports.Viewer
                 viewer.ScrollBy(-e.Delta / 2);
             }
 
-            protected override bool IsInputKey(Keys keyData) =>
-                keyData == Keys.Up || keyData == Keys.Down || keyData == Keys.PageUp || keyData == Keys.PageDown
-                || keyData == Keys.Home || keyData == Keys.End || base.IsInputKey(keyData);
+            protected override bool IsInputKey(Keys keyData) => keyData == Keys.Up || keyData == Keys.Down || base.IsInputKey(keyData);
 
             protected override void OnKeyDown(KeyEventArgs e)
             {
                 base.OnKeyDown(e);
-                int page = viewer.ReportViewer.CurrentPage;
-                switch (e.KeyCode)
-                {
-                    case Keys.Up: viewer.ScrollBy(-40); break;
-                    case Keys.Down: viewer.ScrollBy(40); break;
-                    case Keys.PageUp: viewer.GoTo(page - viewer.PageStep); break;
-                    case Keys.PageDown: viewer.GoTo(page + viewer.PageStep); break;
-                    case Keys.Home: viewer.GoTo(0); break;
-                    case Keys.End: viewer.GoTo(viewer.PageCount - 1); break;
-                }
+                if (e.KeyCode == Keys.Up) viewer.ScrollBy(-40);
+                else if (e.KeyCode == Keys.Down) viewer.ScrollBy(40);
             }
         }
     }
@@ -461,18 +373,12 @@ namespace DataDynamics.ActiveReports.Viewer
         internal void SetPage(int index) => currentPage = Math.Max(0, index);
     }
 
-    /// <summary>The viewer's table of contents pane (the documents carry no bookmarks: it holds only its title).</summary>
+    /// <summary>The settings of the viewer's table of contents; kept only (no pane is shown: the documents carry no bookmarks).</summary>
     public class TableOfContents
     {
-        private readonly TreeView tree;
-        internal TableOfContents(TreeView tree) { this.tree = tree; tree.Width = 200; Text = "Table Of Contents"; }
+        internal TableOfContents() { }
 
-        public int Width { get => tree.Width; set => tree.Width = value; }
-
-        public string Text
-        {
-            get => tree.Nodes.Count > 0 ? tree.Nodes[0].Text : "";
-            set { tree.Nodes.Clear(); tree.Nodes.Add(value ?? ""); }
-        }
+        public int Width { get; set; } = 200;
+        public string Text { get; set; } = "Table Of Contents";
     }
 }
