@@ -70,7 +70,7 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Capa
             subProfessionalServices.Report = new SumarioCobrancaCapa() { ModeloAUtilizar = this.ModeloAUtilizar, TraducaoXML = this.TraducaoXML , MoedaSaida = this.MoedaSaida};
 
             this.picture1.Image = this.Logo;
-            if (Parametros.IndexOf("ASSIN") > 0)
+            if (Parametros.IndexOf("ASSIN") >= 0)
             {
                 // "." binds the signature subreport to the same note record as this report.
                 this.subRptAssinatura.DataField = ".";
