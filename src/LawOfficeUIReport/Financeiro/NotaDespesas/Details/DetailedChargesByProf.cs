@@ -28,6 +28,7 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
             switch (TipoSumario)
             {
                 case (int)enumTipoSumario.NoFinalDoCaso:
+                    ValorTotalReport = 0;
                     groupFooter1.Height = 0.18f;
                     groupFooter2.Height = 0;
                     break;
@@ -47,9 +48,8 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
 
         private void groupFooter1_Format(object sender, EventArgs e)
         {
-            // Overwritten at each name group, so after the last group it holds only that group's
-            // subtotal, not the sum over all names.
-            ValorTotalReport = System.Convert.ToDecimal(txtTotalValor.Value);
+            // Added at each name group, so after the last group it holds the sum over all names.
+            ValorTotalReport += System.Convert.ToDecimal(txtTotalValor.Value);
         }
 
         private bool blTraduziuGrid = false;
