@@ -139,6 +139,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                 // and 6000 becomes "100:00". The hours part is not capped at two digits.
                 string minutosString = string.Format("{0:00}:{1:00}", decimal.Truncate(minutos / 60), decimal.Truncate(minutos % 60));
                 txtGrandTotalMinutos.Text = minutosString;
+                txtGrandTotalMinutos.Visible = true;
             }
 
 
@@ -163,12 +164,19 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                     // In contract grouping the value box is hidden only when no matter so far had
                     // a values summary and this contract has no summary section. The minutes box
                     // moves right into the freed space.
-                    if (TemCasosComResumoValores == 0 && !groupHeader2.Visible)
+                    if (TemCasosComResumoValores == 0 && !(_hashOfContratos.ContainsKey(idContrato) && _hashOfContratos[idContrato]))
                     {
                         txtGrandTotalMinutos.Left = PrintWidth - txtGrandTotalMinutos.Width - 0.01f;
                         txtGrandTotalMinutos.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
                         txtGrandTotalValor.Visible = false;
                         lblTotalContrato.Width = txtGrandTotalMinutos.Left - lblTotalContrato.Left - 0.01f;
+                    }
+                    else
+                    {
+                        txtGrandTotalMinutos.Left = 5.97F;
+                        txtGrandTotalMinutos.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+                        txtGrandTotalValor.Visible = true;
+                        lblTotalContrato.Width = 1.175F;
                     }
                     break;
                 case GrupamentoPorCasoContrato.NaoExiste:
