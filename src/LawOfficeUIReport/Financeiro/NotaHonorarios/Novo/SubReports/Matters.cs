@@ -162,6 +162,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                 var totalMin = string.Format("{0:00}:{1:00}", Decimal.Truncate(minTot / 60), (Decimal.Truncate(minTot % 60)));
 
                 txtGrandTotalMinutos.Text = totalMin;
+                txtGrandTotalMinutos.Visible = true;
             }
             else
             {
@@ -189,10 +190,15 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                 case 1:
                     // With no summary section the value box is hidden, and the minutes box moves
                     // to the right edge where the value would have been.
-                    if (!groupHeader2.Visible)
+                    if (!(casoTemDetalheResumoValor.ContainsKey(id_caso) && casoTemDetalheResumoValor[id_caso]))
                     {
                         txtGrandTotalMinutos.Left = PrintWidth - txtGrandTotalMinutos.Width - 0.01f;
                         txtGrandTotalValor.Visible = false;
+                    }
+                    else
+                    {
+                        txtGrandTotalMinutos.Left = 5.97F;
+                        txtGrandTotalValor.Visible = true;
                     }
                     break;
                 case 2:
@@ -359,7 +365,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             
             // This runs after the model choice, so the option overrides whatever layout the model
             // selected.
-            if (this.Parametros.IndexOf("TOTCASOCONTRH+V") > 0)
+            if (this.Parametros.IndexOf("TOTCASOCONTRH+V") >= 0)
             {
                 TipoGrupamentoUsado = 3;
             }
