@@ -43,8 +43,9 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             };
 
             ArrumaRelatorioResumoServicos();
-            // Starts the value total from zero on each run of this instance.
+            // Starts the value and minutes totals from zero on each run of this instance.
             ValorTotalReport = decimal.Zero;
+            QtdMinutosReport = 0;
 
             // Without TraducaoXML the labels keep their designer text. The same holds for any key
             // the lookup does not find.
@@ -238,7 +239,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
 
             // This runs after the template choice and overrides it. A TOTCASOCONTRH+V parameter
             // gives layout 3 whatever the template says.
-            if (Parametros.IndexOf("TOTCASOCONTRH+V") > 0)
+            if (Parametros.IndexOf("TOTCASOCONTRH+V") >= 0)
             {
                 TipoGrupamentoUsado = 3;
             }
@@ -294,6 +295,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                 string tempoGasto =
                     $"{decimal.Truncate(grandTotalMinutos / (decimal) 60):00}:{decimal.Truncate(grandTotalMinutos%60):00}";
                 txtGrandTotalMinutos.Text = tempoGasto;
+                txtGrandTotalMinutos.Visible = true;
             }
             else
             {
@@ -321,12 +323,17 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                 }
                     break;
                 case 1: // relatório de apenas carga
-                    // When the summary header shows, the designed positions are kept. Otherwise
+                    // When the matter has a values summary, the designed positions are used. Otherwise
                     // the minutes box takes the right-edge slot of the hidden value box.
-                    if (!groupHeader2.Visible)
+                    if (((XMLDataSource)subResumoValores.Report.DataSource).Count == 0)
                     {
                         txtGrandTotalMinutos.Left = PrintWidth - txtGrandTotalMinutos.Width - 0.01f;
                         txtGrandTotalValor.Visible = false;
+                    }
+                    else
+                    {
+                        txtGrandTotalMinutos.Left = 5.97F;
+                        txtGrandTotalValor.Visible = true;
                     }
                     break;
                 case 2: // relatório de apenas valor"
@@ -472,7 +479,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                 }
             }
 
-            if (Parametros.IndexOf("TOTCASOCONTRH+V") > 0)
+            if (Parametros.IndexOf("TOTCASOCONTRH+V") >= 0)
             {
                 TipoGrupamentoUsado = 3;
             }
