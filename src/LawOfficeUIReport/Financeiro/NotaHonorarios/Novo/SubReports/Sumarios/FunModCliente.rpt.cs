@@ -148,10 +148,10 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                                     }
                                 }
                                 // Sorts by the hourly rate written just above, highest first, then
-                                // category and name. The parse here uses the current culture,
-                                // while the values were written with en-US, so both must agree for
+                                // category and name. The parse here uses en-US, the culture the
+                                // values were written with, so both agree for
                                 // a rate such as "250.5".
-                                listaPorProfissionaisOrdenada = listaPorProfissionais.OrderByDescending(l => double.Parse(l["VALORVENDA"].InnerText)).
+                                listaPorProfissionaisOrdenada = listaPorProfissionais.OrderByDescending(l => double.Parse(l["VALORVENDA"].InnerText, provider)).
                                     ThenBy(l => l["CATEGORIA"].InnerText.ToString()).ThenBy(l => l["NOME"].InnerText.ToString()).ToList();
                             }
                         }
