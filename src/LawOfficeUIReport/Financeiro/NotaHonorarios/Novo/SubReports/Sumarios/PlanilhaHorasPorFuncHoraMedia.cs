@@ -48,9 +48,11 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 			{
 				case "1":	//Somente advogados
 					this.groupFooter2.Height = 0.21f;
+					this.groupFooter2.Visible = true;
 					break;
 				case "2":	//Somente cliente
 					this.groupFooter2.Height = 0.21f;
+					this.groupFooter2.Visible = true;
 					break;
 				default:	//Todos
 					this.groupFooter2.Height = 0;
