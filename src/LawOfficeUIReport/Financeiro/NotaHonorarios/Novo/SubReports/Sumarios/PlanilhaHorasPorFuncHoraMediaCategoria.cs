@@ -86,9 +86,11 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             {
                 case 1:
                     groupFooter2.Height = 0.21f;
+                    groupFooter2.Visible = true;
                     break;
                 case 2:
                     groupFooter2.Height = 0.21f;
+                    groupFooter2.Visible = true;
                     break;
                 default:
                     groupFooter2.Height = 0f;
@@ -412,7 +414,7 @@ System.Resources.ResourceManager resources = new System.Resources.ResourceManage
             this.txtTotalHoras.Style = "font-size: 6.75pt; text-align: center; vertical-align: middle; white-space: nowra" +
                 "p; ddo-char-set: 0";
             this.txtTotalHoras.SummaryGroup = "groupHeader1";
-            this.txtTotalHoras.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            this.txtTotalHoras.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.txtTotalHoras.Text = "30:00";
             this.txtTotalHoras.Top = 0.01300009F;
             this.txtTotalHoras.Width = 0.4279999F;
