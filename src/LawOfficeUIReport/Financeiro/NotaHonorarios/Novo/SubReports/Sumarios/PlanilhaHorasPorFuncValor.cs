@@ -190,7 +190,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
       QtdMinutosReport = 0;
 
       // The footer's group sum becomes the current line's value, and minutes are reset.
-      ValorTotalReport = Convert.ToDecimal(txtValorTotal.Value);
+      ValorTotalReport = Convert.ToDecimal(txtTotalValor.Value);
     }
 
     private void groupFooter2_BeforePrint(object sender, System.EventArgs e)
