@@ -526,7 +526,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet
             this.txtGrandTotalMinutos.SummaryType = SummaryType.SubTotal;
             this.txtGrandTotalMinutos.Text = "30:00";
             this.txtGrandTotalMinutos.Top = 0.186f;
-            this.txtGrandTotalMinutos.Visible = false;
+            this.txtGrandTotalMinutos.Visible = true;
             this.txtGrandTotalMinutos.Width = 0.48f;
             //
             // lblTotalizacao2
