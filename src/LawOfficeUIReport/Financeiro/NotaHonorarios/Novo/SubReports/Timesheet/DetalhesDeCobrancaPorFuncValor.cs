@@ -65,7 +65,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet 
             Int32 qtdeMinutos;
             // Must parse before line 61 replaces Value with the "hh:mm" string. If parsing fails,
             // Value is kept and QtdMinutosReport becomes 0.
-            if (Int32.TryParse(valorMinutos.ToString(), out qtdeMinutos)) {
+            if (Int32.TryParse(Convert.ToString(valorMinutos), out qtdeMinutos)) {
                 txtTotalHoras.Value = String.Format("{0:00}:{1:00}", Decimal.Truncate(qtdeMinutos / 60), Decimal.Truncate(qtdeMinutos % 60));
             }
             this.QtdMinutosReport = qtdeMinutos;
