@@ -100,7 +100,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo
 
             // The signature subreport is built only when Parametros carries the ASSIN marker. It
             // is bound to "." so it reads the same NOTA record as this report.
-            if (Parametros.IndexOf("ASSIN") > 0)
+            if (Parametros.IndexOf("ASSIN") >= 0)
             {
                 this.subRptAssinatura.DataField = ".";
                 this.subRptAssinatura.Visible = true;
