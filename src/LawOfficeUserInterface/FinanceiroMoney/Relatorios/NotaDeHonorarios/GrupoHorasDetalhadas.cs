@@ -164,9 +164,9 @@ namespace LawOfficeUserInterface.FinanceiroMoney.Relatorios.NotaDeHonorarios
 
 			if (base.Fields.Contains("nrMoedaAjustado"))
 			{
-				this.txtValorHora.OutputFormat = string.Format("{0}#,##0.00", "R$");
+				this.txtValorHora.OutputFormat = string.Format("{0}#,##0.00", this._moedaSaida);
 				this.txtValorHora.Value = this.txtValorHora.Value;
-				this.txtValorTotal.OutputFormat = string.Format("{0}#,##0.00", "R$");
+				this.txtValorTotal.OutputFormat = string.Format("{0}#,##0.00", this._moedaSaida);
 				this.txtValorTotal.Value = this.txtValorTotal.Value;
 			}
 		}
