@@ -195,7 +195,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             // minutes. A failed parse leaves 0.
             QtdMinutosReport = (totalminutos);
 
-            ValorTotalReport = Convert.ToDecimal(this.txtValorTotal.Value);    
+            ValorTotalReport = Convert.ToDecimal(this.txtTotalValor.Value);    
 
         }
 
