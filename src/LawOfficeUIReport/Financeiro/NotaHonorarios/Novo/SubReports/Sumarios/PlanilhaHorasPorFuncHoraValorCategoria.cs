@@ -190,7 +190,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             // These totals are overwritten on every group, so they hold the last group's values
             // until groupFooter2 prints the grand totals.
             this.QtdMinutosReport = iCalcMinutos;
-            this.ValorTotalReport = Convert.ToDecimal(this.txtValorTotal.Value);
+            this.ValorTotalReport = Convert.ToDecimal(this.txtTotalValor.Value);
         }
 
         private void groupFooter2_BeforePrint(object sender, EventArgs e)
