@@ -141,7 +141,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             // it, and groupFooter2 later replaces it with the grand total.
             this.QtdMinutosReport = totalminutos;
 
-            this.ValorTotalReport = Convert.ToDecimal(this.txtValorTotal.Value);
+            this.ValorTotalReport = Convert.ToDecimal(this.txtTotalValor.Value);
 
         }
 
