@@ -117,7 +117,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
         {
             this.QtdMinutosReport = 0;
             // Convert.ToDecimal turns a null value into 0.
-            this.ValorTotalReport = System.Convert.ToDecimal(this.txtValorTotal.Value);
+            this.ValorTotalReport = System.Convert.ToDecimal(this.txtTotalValor.Value);
         }
         private void groupFooter2_BeforePrint(object sender, System.EventArgs e)
         {
