@@ -557,7 +557,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet
             this.txtGrandTotalMinutos.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
             this.txtGrandTotalMinutos.Text = "30:00";
             this.txtGrandTotalMinutos.Top = 0.18F;
-            this.txtGrandTotalMinutos.Visible = false;
+            this.txtGrandTotalMinutos.Visible = true;
             this.txtGrandTotalMinutos.Width = 0.48F;
             // 
             // txtGrandTotalValor
