@@ -60,6 +60,14 @@ namespace LawOffice.Tests
         }
 
         [Fact]
+        public void Capa_SignatureFlagFirstInTheParametersStillSigns()
+        {
+            var xml = NotaPdf.Xml("nota-despesas-capa.xml");
+            ((XmlElement)xml.SelectSingleNode("//NOTA")).SetAttribute("parametros", "ASSIN;CAPA");
+            Contem(NotaPdf.Despesas(xml)[0], "São Paulo/SP, 6/3/2024", "OAB/SP 12.345");
+        }
+
+        [Fact]
         public void Colunas_EachNoteStartsAPageWithItsOwnColumn()
         {
             var paginas = Nota("colunas");

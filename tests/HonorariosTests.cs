@@ -137,6 +137,43 @@ namespace LawOffice.Tests
         }
 
         [Fact]
+        public void Parametros_SignatureAndStackedTotalsFlagsCountFirstInTheParameters()
+        {
+            var xml = NotaPdf.Xml("nota-honorarios-parametros.xml");
+            ((XmlElement)xml.SelectSingleNode("//NOTA[1]")).SetAttribute("parametros", "ASSIN;CAPA;TOTCASO");
+            ((XmlElement)xml.SelectSingleNode("//NOTA[4]")).SetAttribute("parametros", "TOTCASOCONTRH+V");
+            string[] paginas = NotaPdf.Honorarios(xml);
+
+            Assert.Contains("São Paulo/SP, 05/04/2024", paginas[0]);
+            Assert.Contains("Valor total do caso:", string.Join(" ", paginas.Where(p => p.Contains("000324"))));
+        }
+
+        // MODHONHORA: a contract whose hours are zeroed and whose first case has a fixed fee, then the same contract
+        // with its hours (04:15, 01:45, 06:00).
+        [Theory]
+        [InlineData("TOTCASO")]          // Matters
+        [InlineData("TOTCASO;CASODET")]  // MattersDetailed
+        public void Horas_EachCaseAndContractFooterShowsItsOwnHoursAndValue(string parametros)
+        {
+            var xml = NotaPdf.Xml("nota-honorarios-modelos.xml");
+            foreach (XmlNode outra in xml.SelectNodes("//NOTA[NRO!='000302/2024']")) outra.ParentNode.RemoveChild(outra);
+            ((XmlElement)xml.SelectSingleNode("//NOTA")).SetAttribute("parametros", parametros);
+            var contrato = xml.SelectSingleNode("//CONTRATO");
+            var comHoras = (XmlElement)contrato.CloneNode(true);
+            comHoras.SetAttribute("NRO", "CT-2024/202");
+            contrato.ParentNode.AppendChild(comHoras);
+            foreach (XmlNode minutos in contrato.SelectNodes(".//ITEM/MINUTOS")) minutos.InnerText = "0";
+            var fixo = xml.CreateElement("RESUMOSERVICOS");
+            fixo.InnerXml = "<VALOR><DATA>2024-03-20</DATA><NOME>Ana Paula Ribeiro</NOME><DESCRICAO>Parecer</DESCRICAO>"
+                + "<VALORFATURADO>400.00</VALORFATURADO></VALOR>";
+            contrato.SelectSingleNode(".//CASO").AppendChild(fixo);
+            string texto = string.Join(" ", NotaPdf.Honorarios(xml));
+
+            foreach (var total in new[] { "Caso: 2.450,00", "Caso: 04:15", "Caso: 01:45", "Contrato: 06:00" })
+                Assert.Contains("Total do " + total, texto);
+        }
+
+        [Fact]
         public void TotCasoContrHV_StackedCaseTotalsEndAboveTheNextCaseTitle()
         {
             using (var pdf = UglyToad.PdfPig.PdfDocument.Open(NotaPdf.HonorariosPdf(NotaPdf.Xml("nota-honorarios-parametros.xml"))))
