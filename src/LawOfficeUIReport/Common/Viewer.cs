@@ -228,7 +228,7 @@ namespace LawOfficeUIReport.Common
             if (e.Tool.Id == _PDFExportButtonId)
             {
                 softwareFalta = "Acrobat Reader";
-                // Each export reuses the same temp file name per format.
+                // FormatTempFilePath stamps the name with the time, so each export writes a new file.
                 tempFile = LawOfficeUIReport.Helpers.FileSystem.FormatTempFilePath("RelatorioExportado.pdf");
                 PdfExport pdfExport = new PdfExport();
                 pdfExport.Export(viewer.Document, tempFile);
