@@ -280,18 +280,16 @@ namespace LawOfficeUIReport.Financeiro
                     foreach (XmlNode nodItemPlanilhaHoras in lstNodBankHonorariosItems)
                     {
                         // Four levels up from the ITEM is the CONTRATO element, and two levels up
-                        // is the CASO. The names nodCaso and nodContrato are therefore swapped
-                        // relative to what they hold, and cdContrato and cdCaso are parsed
-                        // crosswise to match. Each node ID ends up in the code of its own level.
-                        var nodCaso = nodItemPlanilhaHoras.ParentNode.ParentNode.ParentNode.ParentNode;
-                        var nodContrato = nodItemPlanilhaHoras.ParentNode.ParentNode;
+                        // is the CASO.
+                        var nodContrato = nodItemPlanilhaHoras.ParentNode.ParentNode.ParentNode.ParentNode;
+                        var nodCaso = nodItemPlanilhaHoras.ParentNode.ParentNode;
                         var cdCaso = 0;
                         var cdContrato = 0;
                         // Both ID attributes must exist, or Attributes["ID"] is null and .Value
                         // throws. When an ID is not numeric, the item is not copied but is still
                         // removed below.
-                        if (int.TryParse(nodCaso.Attributes["ID"].Value, out cdContrato) &&
-                        int.TryParse(nodContrato.Attributes["ID"].Value, out cdCaso))
+                        if (int.TryParse(nodContrato.Attributes["ID"].Value, out cdContrato) &&
+                        int.TryParse(nodCaso.Attributes["ID"].Value, out cdCaso))
                         {
                             XmlNode nodPorContrato = null;
                             XmlNode nodPorCaso = null;
@@ -300,14 +298,14 @@ namespace LawOfficeUIReport.Financeiro
                             if (!mapaContratos.TryGetValue(cdContrato, out feContrato))
                             {
                                 // Arvore Contrato/ Casos
-                                nodPorContrato = mapaNodeRefContratos[cdContrato] = nodCaso.CloneNode(true);
+                                nodPorContrato = mapaNodeRefContratos[cdContrato] = nodContrato.CloneNode(true);
                                 nodPorContrato["CASOS"].RemoveAll();
 
                                 // Repositorio pra facilitar sumarios (por funcionario, tabPreco, etc)
                                 feContrato = new MRptRelatorioHonorariosContrato
                                 {
                                     cdContrato = cdContrato,
-                                    dsTitulo = nodCaso["TITULO"].InnerText,
+                                    dsTitulo = nodContrato["TITULO"].InnerText,
                                     NodeRef = nodPorContrato,
                                     Casos = new Dictionary<int, MRptRelatorioHonorariosCaso>(),
                                 };
@@ -318,7 +316,7 @@ namespace LawOfficeUIReport.Financeiro
                             {
                                 // The case is cloned with its PLANILHAHORAS emptied. Only the
                                 // prepaid items are appended back, in sorted order.
-                                nodPorCaso = nodContrato.CloneNode(true);
+                                nodPorCaso = nodCaso.CloneNode(true);
                                 nodPorCaso["PLANILHAHORAS"].RemoveAll();
 
                                 feCaso = new MRptRelatorioHonorariosCaso
