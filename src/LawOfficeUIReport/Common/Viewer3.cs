@@ -65,12 +65,10 @@ namespace LawOfficeUIReport.Common {
             rptViewer.ReportViewer.Zoom = 1.5f;
         }
 
-        //TK-30018 ------------------------------
         public void SetReportData(string title, string path) {
             this.Text = title;
             _path = path;
         }
-        //---------------------------------------
 
         private void ConfigureViewer() {
             //Add Pdf Export
@@ -230,7 +228,6 @@ namespace LawOfficeUIReport.Common {
             
             switch (e.Tool.Id) {
                 case _PDFExportButtonId: // PDF Button
-                    //TK-30021
                     programaOrigemNaoEncontrado = "Acrobat Reader";
                     // The temp name carries a timestamp so repeated exports do not overwrite a
                     // file that may still be open.
@@ -273,7 +270,6 @@ namespace LawOfficeUIReport.Common {
                 catch (System.ComponentModel.Win32Exception) {
 
                     // não foi possivel encontrar um programa para visualizar o arquivo temporario
-                    // TK-30021
                     System.Windows.Forms.MessageBox.Show(string.Format("Não foi possível abrir o documento exportado. Verifique se você possui '{0}' instalado.", programaOrigemNaoEncontrado), "LawOffice", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 }
             }

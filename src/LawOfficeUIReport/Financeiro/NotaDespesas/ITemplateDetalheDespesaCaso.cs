@@ -1,10 +1,7 @@
 namespace LawOfficeUIReport.Financeiro.NotaDespesas
 {
     /// <summary>
-    /// TK.24506 - Criado esta chamada.
-    /// Lembrar se alterar citações sobre esse item colocando citação neste comentário de TK.
-    /// Atualmente esse TK citado está sendo utilizado para sincronizar o "reportTemplate" nos dois tipos de relatórios (Detalha ou Sumarizado)
-    /// Para atender conforme solicitado no TK
+    /// Sincroniza o "reportTemplate" nos dois tipos de relatórios (Detalhado ou Sumarizado).
     /// </summary>
     public interface ITemplateDetalheDespesaCaso
     {        

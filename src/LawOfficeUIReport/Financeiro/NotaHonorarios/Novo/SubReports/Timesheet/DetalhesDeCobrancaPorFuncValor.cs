@@ -63,7 +63,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet 
         private void groupFooter1_Format(object sender, System.EventArgs e) {
             object valorMinutos = txtTotalHoras.Value;
             Int32 qtdeMinutos;
-            // Must parse before line 61 replaces Value with the "hh:mm" string. If parsing fails,
+            // Must parse before the line below replaces Value with the "hh:mm" string. If parsing fails,
             // Value is kept and QtdMinutosReport becomes 0.
             if (Int32.TryParse(Convert.ToString(valorMinutos), out qtdeMinutos)) {
                 txtTotalHoras.Value = String.Format("{0:00}:{1:00}", Decimal.Truncate(qtdeMinutos / 60), Decimal.Truncate(qtdeMinutos % 60));
@@ -74,7 +74,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet 
         }
 
         private void groupFooter2_Format(object sender, System.EventArgs e) {
-            // Reads Value into the totals before Text is overwritten on line 72. A null Value
+            // Reads Value into the totals before Text is overwritten below. A null Value
             // gives 0 here.
             this.QtdMinutosReport = Convert.ToInt32(txtGrandTotalMinutos.Value);
             this.ValorTotalReport = Convert.ToDecimal(txtGrandTotalValor.Value);
@@ -90,7 +90,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet 
         }
 
         private void Traduz() {
-            // Runs only once per instance because line 109 appends the currency to the heading; a
+            // Runs only once per instance because it appends the currency to the heading; a
             // second run would add "(MoedaSaida)" again.
             if (TraducaoXML != null && blTraduziuGrid == false) {
                 string str;
