@@ -30,11 +30,11 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
             // only the grand total, and any other value shows neither.
             switch (TipoSumario)
             {
-                case 1:
+                case (int)enumTipoSumario.NoFinalDoCaso:
                     groupFooter1.Height = 0.18F;
                     groupFooter2.Height = 0F;
                     break;
-                case 2:
+                case (int)enumTipoSumario.NoFinalDoRelatorio:
                     groupFooter2.Height = 0.18F;
                     groupFooter1.Height = 0F;
                     break;

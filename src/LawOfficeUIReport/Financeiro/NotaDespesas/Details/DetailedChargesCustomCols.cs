@@ -29,13 +29,13 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
 		{
 			// A value of 1 shows only the group subtotal footer and 2 only the grand total footer.
 			// Any other value, including the constructor's 0, hides both.
-			switch ((TipoSumario))
+			switch (TipoSumario)
 			{
-				case 1:
+				case (int)enumTipoSumario.NoFinalDoCaso:
 					groupFooter1.Height = 0.18f;
 					groupFooter2.Height = 0.0f;
 					break;
-				case 2:
+				case (int)enumTipoSumario.NoFinalDoRelatorio:
 					groupFooter2.Height = 0.18f;
 					groupFooter1.Height = 0.0f;
 					break;
