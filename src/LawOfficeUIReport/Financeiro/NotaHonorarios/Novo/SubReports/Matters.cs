@@ -172,7 +172,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
 
             switch (TipoGrupamentoUsado)
             {
-                case 3:
+                case (int)GrupamentoPorCasoContrato.GrupamentoCaso:
                     // With PrintWidth 7.45, the minutes box is right-aligned at Left 6.96. The
                     // value goes one line below it (Top 0.09 + 0.15 + 0.01 = 0.25) at Left 6.396.
                     txtGrandTotalMinutos.Left = PrintWidth - txtGrandTotalMinutos.Width - 0.01f;
@@ -187,7 +187,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                     lblValorTotalCaso.Visible = true;
 
                     break;
-                case 1:
+                case (int)GrupamentoPorCasoContrato.GrupamentoContrato:
                     // With no summary section the value box is hidden, and the minutes box moves
                     // to the right edge where the value would have been.
                     if (!(casoTemDetalheResumoValor.ContainsKey(id_caso) && casoTemDetalheResumoValor[id_caso]))
@@ -201,7 +201,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         txtGrandTotalValor.Visible = true;
                     }
                     break;
-                case 2:
+                case (int)GrupamentoPorCasoContrato.NaoExiste:
                     txtGrandTotalMinutos.Visible = false;
                     break;
 
@@ -236,7 +236,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         Parametros=this.Parametros
                     };
 
-                    TipoGrupamentoUsado = 1;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoContrato;
                 }
                 else if (modelo.StartsWith("MODHONFUNCVALOR"))
                 {
@@ -248,7 +248,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         MoedaSaida = this.MoedaSaida,
                         Parametros = this.Parametros
                     };
-                    TipoGrupamentoUsado = 2;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.NaoExiste;
                 }
                 else
                 {
@@ -305,7 +305,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
 
                 };
 
-                TipoGrupamentoUsado = 1;
+                TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoContrato;
             }
             else if (modelo.StartsWith("MODHONDTFUCAHRV"))
             {
@@ -333,7 +333,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                 };
                 
 
-                TipoGrupamentoUsado = 1;
+                TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoContrato;
             }
             else if (modelo.StartsWith("MODHONVALOR"))
             {
@@ -346,7 +346,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                     Parametros = this.Parametros
 
                 };
-                TipoGrupamentoUsado = 2;
+                TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.NaoExiste;
             }
             else
             {
@@ -367,7 +367,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             // selected.
             if (this.Parametros.IndexOf("TOTCASOCONTRH+V") >= 0)
             {
-                TipoGrupamentoUsado = 3;
+                TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoCaso;
             }
         }
 

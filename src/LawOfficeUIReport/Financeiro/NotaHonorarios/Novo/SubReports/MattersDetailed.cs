@@ -53,17 +53,17 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             {
                 String itemTraduzido;
 
-                if (TryItemTraducao(2, out itemTraduzido))
+                if (TryItemTraducao(LawOfficeUIReport.Financeiro.NotaHonorarios.ITENS.TITULO_APRESENTACAO, out itemTraduzido))
                 {
                     lblTitulo.Text = itemTraduzido;
                 }
 
-                if (TryItemTraducao(8, out itemTraduzido))
+                if (TryItemTraducao(LawOfficeUIReport.Financeiro.NotaHonorarios.ITENS.TOTAL_DO_CASO, out itemTraduzido))
                 {
                     lblTotalCaso.Text = itemTraduzido;
                 }
                 
-                if (TryItemTraducao(42, out itemTraduzido))
+                if (TryItemTraducao(LawOfficeUIReport.Financeiro.NotaHonorarios.ITENS.VALORTOTALDOCASO, out itemTraduzido))
                 {
                     lblValorTotalCaso.Text = itemTraduzido;
                 }
@@ -126,7 +126,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         ModeloAUtilizar = ModeloAUtilizar,
                         Parametros = Parametros
                     };
-                    TipoGrupamentoUsado = 1;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoContrato;
                 }
                 else if (modeloCap != null && modeloCap.StartsWith("MODHONFUNCVALOR"))
                 {
@@ -137,7 +137,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         MoedaSaida = MoedaSaida,
                         Parametros = Parametros
                     };
-                    TipoGrupamentoUsado = 2;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.NaoExiste;
                 }
                 else
                 {
@@ -190,7 +190,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         MoedaSaida = MoedaSaida,
                         Parametros = Parametros
                     };
-                    TipoGrupamentoUsado = 1;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoContrato;
                 }
                 else if (modeloCap.StartsWith("MODHONDTFUCAHRV"))
                 {
@@ -211,7 +211,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         ModeloAUtilizar = ModeloAUtilizar,
                         Parametros = Parametros
                     };
-                    TipoGrupamentoUsado = 1;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoContrato;
                 }
                 else if (modeloCap.StartsWith("MODHONVALOR"))
                 {
@@ -222,7 +222,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         MoedaSaida = MoedaSaida,
                         Parametros = Parametros
                     };
-                    TipoGrupamentoUsado = 2;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.NaoExiste;
                 }
                 else
                 {
@@ -241,7 +241,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             // gives layout 3 whatever the template says.
             if (Parametros.IndexOf("TOTCASOCONTRH+V") >= 0)
             {
-                TipoGrupamentoUsado = 3;
+                TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoCaso;
             }
         }
 
@@ -307,7 +307,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             // 3 shows hours with the value stacked beneath.
             switch (TipoGrupamentoUsado)
             {
-                case 3:  // relatório de apenas valor e carga
+                case (int)GrupamentoPorCasoContrato.GrupamentoCaso:  // relatório de apenas valor e carga
                 {
                     // desloca cxs
                     txtGrandTotalMinutos.Left = PrintWidth - txtGrandTotalMinutos.Width - 0.01f;
@@ -322,7 +322,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                     lblValorTotalCaso.Visible = true;
                 }
                     break;
-                case 1: // relatório de apenas carga
+                case (int)GrupamentoPorCasoContrato.GrupamentoContrato: // relatório de apenas carga
                     // When the matter has a values summary, the designed positions are used. Otherwise
                     // the minutes box takes the right-edge slot of the hidden value box.
                     if (((XMLDataSource)subResumoValores.Report.DataSource).Count == 0)
@@ -336,7 +336,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         txtGrandTotalValor.Visible = true;
                     }
                     break;
-                case 2: // relatório de apenas valor"
+                case (int)GrupamentoPorCasoContrato.NaoExiste: // relatório de apenas valor"
                     txtGrandTotalMinutos.Visible = false;
                     break;
             }
@@ -369,7 +369,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         ModeloAUtilizar = ModeloAUtilizar,
                         Parametros = Parametros
                     };
-                    TipoGrupamentoUsado = 1;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoContrato;
                 }
                 else if (modeloCap != null && modeloCap.StartsWith("MODHONFUNCVALOR"))
                 {
@@ -380,7 +380,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         MoedaSaida = MoedaSaida,
                         Parametros = Parametros
                     };
-                    TipoGrupamentoUsado = 2;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.NaoExiste;
                 }
                 else
                 {
@@ -432,7 +432,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         MoedaSaida = MoedaSaida,
                         Parametros = Parametros
                     };
-                    TipoGrupamentoUsado = 1;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoContrato;
                 }
                 else if (modeloCap.StartsWith("MODHONDTFUCAHRV"))
                 {
@@ -453,7 +453,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         ModeloAUtilizar = ModeloAUtilizar,
                         Parametros = Parametros
                     };
-                    TipoGrupamentoUsado = 1;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoContrato;
                 }
                 else if (modeloCap.StartsWith("MODHONVALOR"))
                 {
@@ -464,7 +464,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                         MoedaSaida = MoedaSaida,
                         Parametros = Parametros
                     };
-                    TipoGrupamentoUsado = 2;
+                    TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.NaoExiste;
                 }
                 else
                 {
@@ -481,7 +481,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
 
             if (Parametros.IndexOf("TOTCASOCONTRH+V") >= 0)
             {
-                TipoGrupamentoUsado = 3;
+                TipoGrupamentoUsado = (int)GrupamentoPorCasoContrato.GrupamentoCaso;
             }
         }
 
