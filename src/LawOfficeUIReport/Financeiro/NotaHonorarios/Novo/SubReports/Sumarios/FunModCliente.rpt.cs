@@ -61,13 +61,13 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
         /// Keys are the printed names. They are kept for the life of the instance, so a second run
         /// on the same instance hides every name already seen.
         /// </summary>
-        private System.Collections.Generic.Dictionary<string, string> lst = new System.Collections.Generic.Dictionary<string, string>();
+        private System.Collections.Generic.Dictionary<string, string> nomesImpressos = new System.Collections.Generic.Dictionary<string, string>();
 
 		private void NotaHonorarioFuncPlanilhaHoras_DataInitialize(object sender, EventArgs e)
 		{
-            PlanilhaHorasPorFuncHoraValorProfCategoria2 teste = (PlanilhaHorasPorFuncHoraValorProfCategoria2)sender;
+            PlanilhaHorasPorFuncHoraValorProfCategoria2 relatorio = (PlanilhaHorasPorFuncHoraValorProfCategoria2)sender;
 
-            System.Xml.XmlDocument xmlDoc = teste.XMLDataSource.NodeList[0]["VALOR"].OwnerDocument;
+            System.Xml.XmlDocument xmlDoc = relatorio.XMLDataSource.NodeList[0]["VALOR"].OwnerDocument;
 
             System.Xml.XmlNode sumarioPorFunc = xmlDoc.SelectSingleNode(@"NOTAS/NOTA/HONORARIOS/SUMARIOPORFUNCIONARIO");
 
@@ -106,7 +106,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             {
                 if (sender is PlanilhaHorasPorFuncHoraValorProfCategoria2)
                 {
-                    foreach (System.Xml.XmlNode item in teste.XMLDataSource.NodeList)
+                    foreach (System.Xml.XmlNode item in relatorio.XMLDataSource.NodeList)
                     {
                         // Clones are sorted and re-appended, because RemoveAll below detaches the
                         // original children.
@@ -198,7 +198,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 
             // Rebinds the report to the reordered and merged rows, so all grouping below sees the
             // new order.
-            teste.XMLDataSource.NodeList = sumarioPorFunc.ChildNodes;
+            relatorio.XMLDataSource.NodeList = sumarioPorFunc.ChildNodes;
 
             // Only TipoSumario 1 and 2 show the grand total footer. Any other value collapses it
             // to zero height.
@@ -250,20 +250,20 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 
         public void MontaResumoRelatorio()
         {
-            // Marks a row with no name so it still gets a key in lst.
+            // Marks a row with no name so it still gets a key in nomesImpressos.
             if (txtNome.Text == null)
             {
                 txtNome.Text = "[SEM NOME]";
             }
 
-            string teste;
-            // lst remembers which names have already printed. A repeated name, for example one
+            string nomeAnterior;
+            // nomesImpressos remembers which names have already printed. A repeated name, for example one
             // professional under two price tables, prints without name, category or separator
             // line, so only the first line of each person is labelled.
-            bool Controle = this.lst.TryGetValue(this.txtNome.Text, out teste);
-            this.lst[this.txtNome.Text] = "okay";
+            bool nomeJaImpresso = this.nomesImpressos.TryGetValue(this.txtNome.Text, out nomeAnterior);
+            this.nomesImpressos[this.txtNome.Text] = "okay";
 
-            if (Controle)
+            if (nomeJaImpresso)
             {
                 this.line3.Visible = false;
                 this.txtNome.Text = "";
@@ -274,21 +274,21 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                 this.line3.Visible = true;
             }
 
-            object teste1 = this.txtTotalHoras.Value;
-            int testeInt = 0;
+            object valorMinutos = this.txtTotalHoras.Value;
+            int minutos = 0;
 
             // The subtotal arrives as total minutes. For example 135 becomes "02:15". Hours are
             // not capped at 24, so 1500 becomes "25:00". If the value does not parse, it stays as
             // it is and 0 is reported.
-            if (int.TryParse(teste1.ToString(), out testeInt))
+            if (int.TryParse(valorMinutos.ToString(), out minutos))
             {
-                // testeInt / 60 is integer division, so Decimal.Truncate never changes the value.
-                this.txtTotalHoras.Value = String.Format("{0:00}:{1:00}", Decimal.Truncate(testeInt / 60), Decimal.Truncate(testeInt % 60));
+                // minutos / 60 is integer division, so Decimal.Truncate never changes the value.
+                this.txtTotalHoras.Value = String.Format("{0:00}:{1:00}", Decimal.Truncate(minutos / 60), Decimal.Truncate(minutos % 60));
             }
 
             // Exposes the last printed row's totals to the caller; the grand total footer later
             // overwrites them.
-            this.QtdMinutosReport = testeInt;
+            this.QtdMinutosReport = minutos;
             this.ValorTotalReport = Convert.ToDecimal(this.txtValorTotal.Value);
         }
 
@@ -299,11 +299,11 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             this.QtdMinutosReport = Convert.ToInt32(this.txtGrandTotalMinutos.Value);
             this.ValorTotalReport = Convert.ToDecimal(this.txtGrandTotalValor.Value);
 
-            int testeInt = 0;
+            int minutos = 0;
 
-            if (int.TryParse(this.txtGrandTotalMinutos.Value.ToString(), out testeInt))
+            if (int.TryParse(this.txtGrandTotalMinutos.Value.ToString(), out minutos))
             {
-                this.txtGrandTotalMinutos.Text = String.Format("{0:00}:{1:00}", Decimal.Truncate(testeInt / 60), Decimal.Truncate(testeInt % 60));
+                this.txtGrandTotalMinutos.Text = String.Format("{0:00}:{1:00}", Decimal.Truncate(minutos / 60), Decimal.Truncate(minutos % 60));
             }
         }
 

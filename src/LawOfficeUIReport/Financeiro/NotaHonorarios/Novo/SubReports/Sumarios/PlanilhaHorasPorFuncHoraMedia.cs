@@ -153,11 +153,11 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 
 		private void groupFooter1_Format(object sender, System.EventArgs eArgs)
 		{
-			object o = this.txtTotalHoras.Value;
+			object valorMinutos = this.txtTotalHoras.Value;
 			int minutos = 0;
 			// txtTotalHoras sums MINUTOS per NOME group. If the sum does not parse, the raw value
 			// is left shown and minutos stays 0.
-			if (int.TryParse(o.ToString(), out minutos))
+			if (int.TryParse(valorMinutos.ToString(), out minutos))
 			{
 				this.txtTotalHoras.Value = string.Format("{0:00}:{1:00}",
 					Decimal.Truncate(minutos / 60), Decimal.Truncate(minutos % 60));
@@ -178,9 +178,9 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 			this.QtdMinutosReport = Convert.ToInt32(txtGrandTotalMinutos.Value);
 			this.ValorTotalReport = Convert.ToDecimal(txtGrandTotalValor.Value);
 
-			object o = this.txtGrandTotalMinutos.Value;
+			object valorMinutos = this.txtGrandTotalMinutos.Value;
 			int minutos = 0;
-			if (int.TryParse(o.ToString(), out minutos))
+			if (int.TryParse(valorMinutos.ToString(), out minutos))
 			{
 				this.txtGrandTotalMinutos.Text = string.Format("{0:00}:{1:00}",
 					Decimal.Truncate(minutos / 60), Decimal.Truncate(minutos % 60));

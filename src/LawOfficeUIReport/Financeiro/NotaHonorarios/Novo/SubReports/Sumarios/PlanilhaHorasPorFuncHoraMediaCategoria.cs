@@ -137,9 +137,9 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
         }
         private void groupFooter1_Format(object sender, EventArgs eArgs)
         {
-            object o = txtTotalHoras.Value;
+            object valorMinutos = txtTotalHoras.Value;
             int qtd;
-            if (int.TryParse(o.ToString(), out qtd))
+            if (int.TryParse(valorMinutos.ToString(), out qtd))
             {
                 // Integer division splits the minute sum, so 135 becomes "02:15". Past 99 hours
                 // the hours part just grows, so 6000 becomes "100:00".

@@ -125,11 +125,11 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
         {
             // txtTotalHoras is a running sum reset per NOME group, so here it holds that staff
             // member's total minutes.
-            object obje = this.txtTotalHoras.Value;
+            object valorMinutos = this.txtTotalHoras.Value;
             int totalminutos = 0;
 
             // Pega a qtd de minutos como retorno
-            if (Int32.TryParse(obje.ToString(), out totalminutos))
+            if (Int32.TryParse(valorMinutos.ToString(), out totalminutos))
             {
                 // Integer division and remainder split the summed minutes, so 135 gives "02:15".
                 // Hours are padded to at least two digits and are never capped: 6000 gives

@@ -62,16 +62,16 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet
         private void detail_Format(object sender, EventArgs e)
         {
             object objetoQtdeHoras = this.txtQtdeHoras.Value;
-            int qtdeHoras = 0;
+            int qtdeMinutos = 0;
 
             if (objetoQtdeHoras != null)
             {
-                if (Int32.TryParse(objetoQtdeHoras.ToString(), out qtdeHoras))
+                if (Int32.TryParse(objetoQtdeHoras.ToString(), out qtdeMinutos))
                 {
                     // Integer division splits the minutes, e.g. 135 gives "02:15". Totals of 100
                     // hours or more just print wider, e.g. 6000 gives "100:00". Text is only
                     // replaced when MINUTOS parses as an int.
-                    string tempoFormatado = String.Format("{0:00}:{1:00}", Decimal.Truncate(qtdeHoras / 60), Decimal.Truncate(qtdeHoras % 60));
+                    string tempoFormatado = String.Format("{0:00}:{1:00}", Decimal.Truncate(qtdeMinutos / 60), Decimal.Truncate(qtdeMinutos % 60));
                     this.txtQtdeHoras.Text = tempoFormatado;
                 }
             }
@@ -85,16 +85,16 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet
         private void groupFooter1_Format(object sender, EventArgs e)
         {
             object objetoHoras = this.txtTotalHoras.Value;
-            int totalHoras = 0;
+            int totalMinutos = 0;
 
-            // If parsing fails, totalHoras stays 0, so QtdMinutosReport becomes 0 and the value is
+            // If parsing fails, totalMinutos stays 0, so QtdMinutosReport becomes 0 and the value is
             // left as it was.
-            if (Int32.TryParse(objetoHoras.ToString(), out totalHoras))
+            if (Int32.TryParse(objetoHoras.ToString(), out totalMinutos))
             {
-                this.txtTotalHoras.Value = String.Format("{0:00}:{1:00}", Decimal.Truncate(totalHoras / 60), Decimal.Truncate(totalHoras % 60));
+                this.txtTotalHoras.Value = String.Format("{0:00}:{1:00}", Decimal.Truncate(totalMinutos / 60), Decimal.Truncate(totalMinutos % 60));
             }
             // Each footer overwrites these totals rather than adding to them.
-            QtdMinutosReport = totalHoras;
+            QtdMinutosReport = totalMinutos;
             ValorTotalReport = Convert.ToDecimal(this.txtTotalValor.Value);
         }
 

@@ -84,29 +84,29 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet
 		/// </summary>
 		private void detail_Format(object sender, System.EventArgs eArgs)
 		{
-			object vlValor = this.txtQtdeHoras.Value;
-			int vlValorInt;
-			if (vlValor != null && int.TryParse(vlValor.ToString(), out vlValorInt))
+			object valorMinutos = this.txtQtdeHoras.Value;
+			int minutos;
+			if (valorMinutos != null && int.TryParse(valorMinutos.ToString(), out minutos))
 			{
 				// Integer division and remainder turn minutes into hh:mm, e.g. 135 -> "02:15".
 				// Hours do not wrap at 24, so 1500 -> "25:00".
-				string valorConvertido = String.Format("{0:00}:{1:00}", Decimal.Truncate(vlValorInt / 60), Decimal.Truncate(vlValorInt % 60));
+				string valorConvertido = String.Format("{0:00}:{1:00}", Decimal.Truncate(minutos / 60), Decimal.Truncate(minutos % 60));
 				this.txtQtdeHoras.Text = valorConvertido;
 			}
 		}
 
 		private void groupFooter1_Format(object sender, System.EventArgs eArgs)
 		{
-			object vlValor = this.txtTotalHoras.Value;
-			int vlValorInt;
-			if (int.TryParse(vlValor.ToString(),out vlValorInt ))
+			object valorMinutos = this.txtTotalHoras.Value;
+			int minutos;
+			if (int.TryParse(valorMinutos.ToString(),out minutos ))
 			{
-				this.txtTotalHoras.Value = String.Format("{0:00}:{1:00}", Decimal.Truncate(vlValorInt / 60), Decimal.Truncate(vlValorInt % 60));
+				this.txtTotalHoras.Value = String.Format("{0:00}:{1:00}", Decimal.Truncate(minutos / 60), Decimal.Truncate(minutos % 60));
 				
 			}
-			// If the parse fails, TryParse leaves vlValorInt at 0, so 0 minutes is reported. Each
+			// If the parse fails, TryParse leaves minutos at 0, so 0 minutes is reported. Each
 			// group footer overwrites these totals, so they hold the most recent group.
-			QtdMinutosReport = vlValorInt;
+			QtdMinutosReport = minutos;
 			ValorTotalReport = Convert.ToDecimal(this.txtTotalValor.Value);
 		}
 

@@ -97,24 +97,24 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet
 
         private void detail_Format(object sender, EventArgs e)
         {
-            object err = txtQtdeHoras.Value;
-            int tempo;
-            if ((err != null) && int.TryParse(err.ToString(), out tempo))
+            object valorMinutos = txtQtdeHoras.Value;
+            int minutos;
+            if ((valorMinutos != null) && int.TryParse(valorMinutos.ToString(), out minutos))
             {
                 // Integer division and modulo split the minutes, so 135 becomes "02:15" and 6000
                 // becomes "100:00", because "00" only sets a minimum width. A value that is not an
                 // integer is left as is.
-                string valor = string.Format( "{0:00}:{1:00}", Decimal.Truncate(tempo / 60), Decimal.Truncate(tempo % 60) );
-                txtQtdeHoras.Text = valor;
+                string horas = string.Format( "{0:00}:{1:00}", Decimal.Truncate(minutos / 60), Decimal.Truncate(minutos % 60) );
+                txtQtdeHoras.Text = horas;
             }
         }
 
         private void groupFooter1_Format(object sender, EventArgs e)
         {
-            object o = txtTotalHoras.Value;
+            object valorMinutos = txtTotalHoras.Value;
             int mins;
             // When parsing fails, mins is 0, so QtdMinutosReport is set to 0 below.
-            if (int.TryParse(o.ToString(), out mins))
+            if (int.TryParse(valorMinutos.ToString(), out mins))
             {
                 // Value is replaced by a string here, so the minute total is taken from mins and
                 // not read back from the box.

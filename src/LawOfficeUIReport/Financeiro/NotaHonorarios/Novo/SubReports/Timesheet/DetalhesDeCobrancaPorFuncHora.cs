@@ -80,14 +80,14 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet
 
         private void detail_Format(object sender, EventArgs e)
         {
-            object d = this.txtQtdeHoras.Value;
+            object valorMinutos = this.txtQtdeHoras.Value;
             int minutos = 0;
 
-            if (d != null)
+            if (valorMinutos != null)
             {
                 // If the value does not parse as an integer, the text is left as it came. For
                 // example, 135 minutes shows "02:15" and 6000 shows "100:00".
-                if (int.TryParse(d.ToString(), out minutos))
+                if (int.TryParse(valorMinutos.ToString(), out minutos))
                 {
                     string horas = string.Format("{0:00}:{1:00}", Decimal.Truncate(minutos / 60), Decimal.Truncate(minutos % 60));
 
@@ -98,11 +98,11 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet
 
         private void groupFooter1_Format(object sender, EventArgs e)
         {
-            object d = this.txtTotalHoras.Value;
+            object valorMinutos = this.txtTotalHoras.Value;
             int minutos = 0;
             // On a failed parse TryParse leaves minutos at 0, so QtdMinutosReport becomes 0 for
             // that group.
-            if (int.TryParse(d.ToString(), out minutos))
+            if (int.TryParse(valorMinutos.ToString(), out minutos))
             {
                 this.txtTotalHoras.Value = string.Format("{0:00}:{1:00}", Decimal.Truncate(minutos / 60), Decimal.Truncate(minutos % 60));
             }

@@ -54,8 +54,8 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet 
                     // Integer division and remainder of the minutes, e.g. 135 gives "02:15";
                     // totals of 100 hours or more print three hour digits, e.g. 6000 gives
                     // "100:00".
-                    string d = String.Format("{0:00}:{1:00}", Decimal.Truncate(valorMinutos / 60), Decimal.Truncate(valorMinutos % 60));
-                    txtQtdeHoras.Text = d;
+                    string horas = String.Format("{0:00}:{1:00}", Decimal.Truncate(valorMinutos / 60), Decimal.Truncate(valorMinutos % 60));
+                    txtQtdeHoras.Text = horas;
                 }
             }
         }
@@ -78,8 +78,8 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet 
             // gives 0 here.
             this.QtdMinutosReport = Convert.ToInt32(txtGrandTotalMinutos.Value);
             this.ValorTotalReport = Convert.ToDecimal(txtGrandTotalValor.Value);
-            String d = String.Format("{0:00}:{1:00}", Decimal.Truncate(this.QtdMinutosReport / 60), Decimal.Truncate(this.QtdMinutosReport % 60));
-            txtGrandTotalMinutos.Text = d;
+            String horas = String.Format("{0:00}:{1:00}", Decimal.Truncate(this.QtdMinutosReport / 60), Decimal.Truncate(this.QtdMinutosReport % 60));
+            txtGrandTotalMinutos.Text = horas;
         }
 
         private void DetailedCharges_ReportStart(object sender, System.EventArgs e) {
