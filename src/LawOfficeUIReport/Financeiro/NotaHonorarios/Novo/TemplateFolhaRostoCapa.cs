@@ -93,7 +93,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo
         {
             // The charges summary reads the RESUMOVALORES node under the current NOTA record. It
             // gets the same model, translation and currency as this report.
-            subProfessionalServices.DataField = string.Format("./RESUMOVALORES");
+            subProfessionalServices.DataField = "./RESUMOVALORES";
             subProfessionalServices.Report = new SubReports.SummaryOfChargesCapa() { ModeloAUtilizar = this.ModeloAUtilizar, TraducaoXML = this.TraducaoXML, MoedaSaida = this.MoedaSaida };
 
             picture1.Image = this.Logo;

@@ -207,7 +207,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             if (eArgs.EOF)
                 return;
 
-            var node = XMLDataSource.NodeList[XMLDataSource.CurrentPosition] as System.Xml.XmlNode;
+            var node = XMLDataSource.NodeList[XMLDataSource.CurrentPosition];
             var id = node.Attributes["ID"] != null ? node.Attributes["ID"].Value : "";
             // Records whether each contract has service values. Rows with no ID or an empty ID are
             // not recorded, and for a repeated ID the first value is kept.

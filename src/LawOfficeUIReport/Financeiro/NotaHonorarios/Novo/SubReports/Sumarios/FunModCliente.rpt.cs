@@ -116,8 +116,8 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                             // Re-sorted after each added row, so only the result after the last
                             // row is used. An empty node list leaves the ordered list empty and
                             // the summary is cleared.
-                            listaPorProfissionaisOrdenada = listaPorProfissionais.OrderBy(l => l["CATEGORIA"].InnerText.ToString()).
-                                 ThenBy(l => l["NOME"].InnerText.ToString()).ThenBy(l => double.Parse(l["VALORVENDA"].InnerText)).ToList();
+                            listaPorProfissionaisOrdenada = listaPorProfissionais.OrderBy(l => l["CATEGORIA"].InnerText).
+                                 ThenBy(l => l["NOME"].InnerText).ThenBy(l => double.Parse(l["VALORVENDA"].InnerText)).ToList();
                         }
                         else
                         {
@@ -152,7 +152,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                                 // values were written with, so both agree for
                                 // a rate such as "250.5".
                                 listaPorProfissionaisOrdenada = listaPorProfissionais.OrderByDescending(l => double.Parse(l["VALORVENDA"].InnerText, provider)).
-                                    ThenBy(l => l["CATEGORIA"].InnerText.ToString()).ThenBy(l => l["NOME"].InnerText.ToString()).ToList();
+                                    ThenBy(l => l["CATEGORIA"].InnerText).ThenBy(l => l["NOME"].InnerText).ToList();
                             }
                         }
                     }
@@ -168,8 +168,8 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                 foreach (System.Xml.XmlNode item in sumarioPorFunc.ChildNodes)
                 {
                     listaPorProfissionais.Add(item.Clone());
-                    listaPorProfissionaisOrdenada = listaPorProfissionais.OrderBy(l => l["NOME"].InnerText.ToString())
-                        .ThenBy(l => l["CATEGORIA"].InnerText.ToString())
+                    listaPorProfissionaisOrdenada = listaPorProfissionais.OrderBy(l => l["NOME"].InnerText)
+                        .ThenBy(l => l["CATEGORIA"].InnerText)
                         .ThenBy(l => double.Parse(l["VALORVENDA"].InnerText)).ToList();
                 }
                 sumarioPorFunc.RemoveAll();

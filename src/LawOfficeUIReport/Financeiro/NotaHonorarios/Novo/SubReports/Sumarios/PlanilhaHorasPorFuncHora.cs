@@ -73,7 +73,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             bool existeAgrupamento = false;
             // The SUMFUNCVDH flag in the note's parameters switches the order to hourly rate,
             // highest first.
-            bool ordenarPorValHoraDesc = (parametros != null && parametros.Contains("SUMFUNCVDH")) ? true : false;
+            bool ordenarPorValHoraDesc = parametros != null && parametros.Contains("SUMFUNCVDH");
 
             if (isNodeExists("AGRUPAR"))
             {
@@ -106,7 +106,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                         if (!ordenarPorValHoraDesc)
                         {
                             // Rows are ordered by category, then by name.
-                            var listaPorFuncionarioES = listaPorProfissionais.OrderBy(l => l["CATEGORIA"].InnerText.ToString()).ThenBy(l => l["NOME"].InnerText.ToString());
+                            var listaPorFuncionarioES = listaPorProfissionais.OrderBy(l => l["CATEGORIA"].InnerText).ThenBy(l => l["NOME"].InnerText);
 
                             listaPorProfissionaisOrdenada = listaPorFuncionarioES.ToList();
                         }
@@ -115,7 +115,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                         // Rows are ordered by hourly rate, highest first, then by category and
                         // name. VALORVENDA is parsed with the current culture, and a missing or
                         // non-numeric value throws.
-                        var listaPorFuncionarioBR = listaPorProfissionais.OrderByDescending(l => double.Parse(l["VALORVENDA"].InnerText)).ThenBy(l => l["CATEGORIA"].InnerText.ToString()).ThenBy(l => l["NOME"].InnerText.ToString());
+                        var listaPorFuncionarioBR = listaPorProfissionais.OrderByDescending(l => double.Parse(l["VALORVENDA"].InnerText)).ThenBy(l => l["CATEGORIA"].InnerText).ThenBy(l => l["NOME"].InnerText);
 
                         
                             listaPorProfissionaisOrdenada = listaPorFuncionarioBR.ToList();

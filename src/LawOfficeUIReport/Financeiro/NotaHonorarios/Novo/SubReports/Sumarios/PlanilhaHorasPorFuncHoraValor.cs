@@ -95,14 +95,14 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 
                         if (!ordenarPorVenda)
                         {
-                            listaPorProfissionaisOrdenada = listaPorProfissionais.OrderBy(l => l["CATEGORIA"].InnerText.ToString()).ThenBy(l => l["NOME"].InnerText.ToString()).ToList();
+                            listaPorProfissionaisOrdenada = listaPorProfissionais.OrderBy(l => l["CATEGORIA"].InnerText).ThenBy(l => l["NOME"].InnerText).ToList();
                         }
                         else
                         {
                             // Sale-value ordering wins over category ordering. It sorts by
                             // VALORVENDA descending, then CATEGORIA, then NOME. double.Parse
                             // throws on empty or non-numeric text and uses the current culture.
-                            listaPorProfissionaisOrdenada = listaPorProfissionais.OrderByDescending(l => double.Parse(l["VALORVENDA"].InnerText)).ThenBy(l => l["CATEGORIA"].InnerText.ToString()).ThenBy(l => l["NOME"].InnerText.ToString()).ToList();
+                            listaPorProfissionaisOrdenada = listaPorProfissionais.OrderByDescending(l => double.Parse(l["VALORVENDA"].InnerText)).ThenBy(l => l["CATEGORIA"].InnerText).ThenBy(l => l["NOME"].InnerText).ToList();
                         }
                     }
 

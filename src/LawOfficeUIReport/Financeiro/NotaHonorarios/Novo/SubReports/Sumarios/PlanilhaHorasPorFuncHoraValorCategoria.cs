@@ -39,7 +39,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             
 
             //Caso parametro Valor/Hora em Tarefa -> VALOR/VENDA
-            bool BUseVDH = (cParamNota != null && cParamNota.Contains("SUMFUNCVDH")) ? true : false;
+            bool BUseVDH = cParamNota != null && cParamNota.Contains("SUMFUNCVDH");
             int iAgrupar;
             bool bAgrupar = false;
             // A single item with AGRUPAR = 1 is enough to turn on re-sorting for the whole list.
@@ -66,7 +66,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                         {
                             // The sorted list is rebuilt after every added clone. Only the
                             // ordering after the last item reaches the XML.
-                            listaPorProfissionaisOrdenada = listaPorProfissionais.OrderBy(l => l["CATEGORIA"].InnerText.ToString()).ThenBy(l =>
+                            listaPorProfissionaisOrdenada = listaPorProfissionais.OrderBy(l => l["CATEGORIA"].InnerText).ThenBy(l =>
                                                                                                              l[
                                                                                                                  "NOME"].
                                                                                                                  InnerText.
@@ -80,8 +80,8 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                             // double.Parse uses the current culture and throws if any row lacks a
                             // parseable VALORVENDA.
                             listaPorProfissionaisOrdenada = listaPorProfissionais.OrderByDescending(l => double.Parse(l["VALORVENDA"].InnerText)).
-                                ThenBy(l => l["CATEGORIA"].InnerText.ToString()).
-                                ThenBy(l => l["NOME"].InnerText.ToString())
+                                ThenBy(l => l["CATEGORIA"].InnerText).
+                                ThenBy(l => l["NOME"].InnerText)
                                                                                 .ToList();
                         }
                     }
@@ -117,10 +117,10 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                 // Only summary types 1 and 2 give the grand-total footer any height. Every other
                 // value, including the constructor's 0, collapses it.
                 case 1: //Funcionario=Categoria
-                    this.groupFooter2.Height = (float)0.21;
+                    this.groupFooter2.Height = 0.21f;
                     break;
                 case 2: //Funcionario=Plano
-                    this.groupFooter2.Height = (float)0.21;
+                    this.groupFooter2.Height = 0.21f;
                     break;
                 default:
                     this.groupFooter2.Height = (float)0.0;

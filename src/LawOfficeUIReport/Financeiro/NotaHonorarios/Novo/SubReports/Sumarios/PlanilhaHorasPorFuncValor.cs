@@ -78,7 +78,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 
       string parametros = buscaLista.ParentNode.ParentNode.Attributes["parametros"].Value;
       // SUMFUNCVDH in the note's parametros switches the order to descending VALORVENDA.
-      bool classificacao = parametros != null && parametros.Contains("SUMFUNCVDH") ? true : false;
+      bool classificacao = parametros != null && parametros.Contains("SUMFUNCVDH");
       int agrupar;
 
       bool SumarioHierarquico = false;
@@ -105,12 +105,12 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 
             if (!classificacao)
             {
-              listaPorProfissionaisOrdenada = listaPorProfissionais.OrderBy(l => l["CATEGORIA"].InnerText.ToString()).ThenBy(l => l["NOME"].InnerText.ToString()).ToList();
+              listaPorProfissionaisOrdenada = listaPorProfissionais.OrderBy(l => l["CATEGORIA"].InnerText).ThenBy(l => l["NOME"].InnerText).ToList();
             }
             else
             {
               // double.Parse uses the current culture and throws if VALORVENDA is not a number.
-              listaPorProfissionaisOrdenada = listaPorProfissionais.OrderByDescending(l => double.Parse(l["VALORVENDA"].InnerText)).ThenBy(l => l["CATEGORIA"].InnerText.ToString()).ThenBy(l => l["NOME"].InnerText.ToString()).ToList();
+              listaPorProfissionaisOrdenada = listaPorProfissionais.OrderByDescending(l => double.Parse(l["VALORVENDA"].InnerText)).ThenBy(l => l["CATEGORIA"].InnerText).ThenBy(l => l["NOME"].InnerText).ToList();
             }
           }
 

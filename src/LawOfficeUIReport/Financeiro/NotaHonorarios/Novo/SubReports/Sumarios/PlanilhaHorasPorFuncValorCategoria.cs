@@ -67,11 +67,11 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             {
                 case 1:
                     //Detalhe
-                    this.groupFooter2.Height = (float)0.21f;
+                    this.groupFooter2.Height = 0.21f;
                     break;
                 case 2:
                     //Individual
-                    this.groupFooter2.Height = (float)0.21f;
+                    this.groupFooter2.Height = 0.21f;
                     break;
                 default:
                     //Resumo

@@ -89,7 +89,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Timesheet 
         private void detail_Format(object sender, EventArgs e) {
             object valor = txtQtdeHoras.Value;
             int minutos = 0;
-            if (valor != null && int.TryParse((valor as object).ToString(), out minutos)) {
+            if (valor != null && int.TryParse(valor.ToString(), out minutos)) {
                 // MINUTOS holds a whole number of minutes, shown as hh:mm with integer division,
                 // e.g. 135 becomes "02:15" and 6000 becomes "100:00". A value that does not parse
                 // as an int keeps its own text.
