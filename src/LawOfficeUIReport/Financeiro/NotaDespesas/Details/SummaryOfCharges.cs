@@ -42,23 +42,23 @@ namespace LawOfficeUIReport.Financeiro.NotaDespesas.Details
 
             if (TraducaoXML != null)
             {
-                string xmlNota;
-                if (TryItemTraducao(12, out xmlNota))
-                    lblValorAdiantamentos.Text = xmlNota;
+                string traducao;
+                if (TryItemTraducao(LabelPTraducao.DESPESAS_VALOR_ADIANTAMENTOS, out traducao))
+                    lblValorAdiantamentos.Text = traducao;
 
-                if (TryItemTraducao(16, out xmlNota))
-                    lblValorBruto.Text = xmlNota;
+                if (TryItemTraducao(LabelPTraducao.DESPESAS_VALOR_BRUTO, out traducao))
+                    lblValorBruto.Text = traducao;
 
-                if (TryItemTraducao(11, out xmlNota))
-                    lblValorDesconto.Text = xmlNota;
+                if (TryItemTraducao(LabelPTraducao.DESPESAS_VALOR_DESCONTO, out traducao))
+                    lblValorDesconto.Text = traducao;
 
                 // The output currency is appended only when a translation exists; otherwise the
                 // designer label stays without it.
-                if (TryItemTraducao(17, out xmlNota))
-                    lblValorLiquido.Text = xmlNota + "   " + MoedaSaida;
+                if (TryItemTraducao(LabelPTraducao.NOTA_DESPESAS_PAGAR, out traducao))
+                    lblValorLiquido.Text = traducao + "   " + MoedaSaida;
 
-                if (TryItemTraducao(39, out xmlNota))
-                    lblPercentualPagador.Text = xmlNota;
+                if (TryItemTraducao(LabelPTraducao.PERCENTUAL_PARTICIPACAO_PAGADOR, out traducao))
+                    lblPercentualPagador.Text = traducao;
             }
         }
         

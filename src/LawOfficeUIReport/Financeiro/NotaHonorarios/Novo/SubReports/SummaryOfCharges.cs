@@ -89,16 +89,16 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             // item number.
             if (this.TraducaoXML != null)
             {
-                if (this.TryItemTraducao(12, out strItemTraducao)) { this.lblValorAdiantamentos.Text = strItemTraducao; }
+                if (this.TryItemTraducao((int)eReportItemTraducao.ResumoEncargosValorAdiantamentos, out strItemTraducao)) { this.lblValorAdiantamentos.Text = strItemTraducao; }
 
-                if (this.TryItemTraducao(27, out strItemTraducao)) { this.lblValorBruto.Text = strItemTraducao; }
+                if (this.TryItemTraducao((int)eReportItemTraducao.ResumoEncargosValorBruto, out strItemTraducao)) { this.lblValorBruto.Text = strItemTraducao; }
 
-                if (this.TryItemTraducao(11, out strItemTraducao)) { this.lblValorDesconto.Text = strItemTraducao; }
+                if (this.TryItemTraducao((int)eReportItemTraducao.ResumoEncargosValorDesconto, out strItemTraducao)) { this.lblValorDesconto.Text = strItemTraducao; }
 
                 // The net label also carries the output currency, separated by three spaces.
-                if (this.TryItemTraducao(17, out strItemTraducao)) { this.lblValorLiquido.Text = strItemTraducao + "   " + this.MoedaSaida; }
+                if (this.TryItemTraducao((int)eReportItemTraducao.ResumoEncargosTotaAPagar, out strItemTraducao)) { this.lblValorLiquido.Text = strItemTraducao + "   " + this.MoedaSaida; }
 
-                if (this.TryItemTraducao(39, out strItemTraducao)) { this.lblPercentualPago.Text = strItemTraducao; }
+                if (this.TryItemTraducao((int)eReportItemTraducao.ResumoEncargosPercentualPagador, out strItemTraducao)) { this.lblPercentualPago.Text = strItemTraducao; }
             }
 
             string strValorDesconto = "0.00";
