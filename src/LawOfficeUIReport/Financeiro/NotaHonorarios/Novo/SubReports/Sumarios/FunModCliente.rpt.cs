@@ -219,11 +219,11 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             {
                 string traducaoItem;
 
-                if (TryItemTraducao(18, out traducaoItem)) this.lblTituloSubReport.Text = traducaoItem;
-                if (TryItemTraducao(19, out traducaoItem)) this.lblHorasPorFuncionario.Text = traducaoItem;
-                if (TryItemTraducao(20, out traducaoItem)) this.lblHorasFuncionario.Text = traducaoItem;
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.TempoTrabalhadoPorFunc, out traducaoItem)) this.lblTituloSubReport.Text = traducaoItem;
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.HorasPorFuncionario, out traducaoItem)) this.lblHorasPorFuncionario.Text = traducaoItem;
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Horas, out traducaoItem)) this.lblHorasFuncionario.Text = traducaoItem;
                 if (TryItemTraducao(21, out traducaoItem)) this.lblValorHoras.Text = traducaoItem;
-                if (TryItemTraducao(13, out traducaoItem)) this.lblValorTotal.Text = traducaoItem;
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Valor, out traducaoItem)) this.lblValorTotal.Text = traducaoItem;
                 if (TryItemTraducao(29, out traducaoItem)) this.lblCategoriaFunc.Text = traducaoItem;
                 if (TryItemTraducao(40, out traducaoItem)) this.lblValorHoraProf.Text = traducaoItem;
 

@@ -65,15 +65,15 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 			if (TraducaoXML != null)
 			{
 				string txt;
-				if (this.TryItemTraducao(18, out txt))
+				if (this.TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.TempoTrabalhadoPorFunc, out txt))
 				{
 					this.lblTituloSubReport.Text = txt;
 				}
-				if (this.TryItemTraducao(19, out txt))
+				if (this.TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.HorasPorFuncionario, out txt))
 				{
 					this.lblHorasPorFuncionario.Text = txt;
 				}
-				if (this.TryItemTraducao(20, out txt))
+				if (this.TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Horas, out txt))
 				{
 					this.lblHorasFuncionario.Text = txt;
 				}
@@ -81,7 +81,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 				{
 					this.lblValorHoras.Text = txt;
 				}
-				if (this.TryItemTraducao(13, out txt))
+				if (this.TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Valor, out txt))
 				{
 					this.lblValorTotal.Text = txt;
 				}

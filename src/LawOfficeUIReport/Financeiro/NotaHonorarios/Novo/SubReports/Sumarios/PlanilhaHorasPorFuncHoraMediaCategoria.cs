@@ -101,15 +101,15 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             if (this.TraducaoXML != null)
             {
                 string Traducao;
-                if (this.TryItemTraducao(0x12, out Traducao))
+                if (this.TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.TempoTrabalhadoPorFunc, out Traducao))
                 {
                     lblTituloSubReport.Text = Traducao;
                 }
-                if (this.TryItemTraducao(0x13, out Traducao))
+                if (this.TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.HorasPorFuncionario, out Traducao))
                 {
                     lblHorasPorFuncionario.Text = Traducao;
                 }
-                if (this.TryItemTraducao(20, out Traducao))
+                if (this.TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Horas, out Traducao))
                 {
                     lblHorasFuncionario.Text = Traducao;
                 }
@@ -117,7 +117,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                 {
                     lblValorHoras.Text = Traducao;
                 }
-                if (this.TryItemTraducao(13, out Traducao))
+                if (this.TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Valor, out Traducao))
                 {
                     lblValorTotal.Text = Traducao;
                 }

@@ -149,19 +149,19 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             {
                 string txt;
 
-                if (TryItemTraducao(18, out txt))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.TempoTrabalhadoPorFunc, out txt))
                     this.lblTituloSubReport.Text = txt;
 
-                if (TryItemTraducao(19, out txt))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.HorasPorFuncionario, out txt))
                     this.lblHorasPorFuncionario.Text = txt;
 
-                if (TryItemTraducao(20, out txt))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Horas, out txt))
                     this.lblHorasFuncionario.Text = txt;
 
                 if (TryItemTraducao(21, out txt))
                     this.lblValorHoras.Text = txt;
 
-                if (TryItemTraducao(13, out txt))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Valor, out txt))
                     this.lblValorTotal.Text = txt;
 
                 // The currency is appended only when a translation is loaded. Otherwise the

@@ -135,15 +135,15 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             {
                 string sTraducao;
 
-                if (TryItemTraducao(18, out sTraducao))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.TempoTrabalhadoPorFunc, out sTraducao))
                 {
                     this.lblTituloSubReport.Text = sTraducao;
                 }
-                if (TryItemTraducao(19, out sTraducao))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.HorasPorFuncionario, out sTraducao))
                 {
                     this.lblHorasPorFuncionario.Text = sTraducao;
                 }
-                if (TryItemTraducao(20, out sTraducao))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Horas, out sTraducao))
                 {
                     this.lblHorasFuncionario.Text = sTraducao;
                 }
@@ -151,7 +151,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                 {
                     this.lblValorHoras.Text = sTraducao;
                 }
-                if (TryItemTraducao(13, out sTraducao))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Valor, out sTraducao))
                 {
                     this.lblValorTotal.Text = sTraducao;
                 }

@@ -75,17 +75,17 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                 string s;
 
                 // A label keeps its designer text when its translation item is not found.
-                if (TryItemTraducao(18, out s))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.TempoTrabalhadoPorFunc, out s))
                 {
                     lblTituloSubReport.Text = s;
                 }
 
-                if (TryItemTraducao(19, out s))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.HorasPorFuncionario, out s))
                 {
                     this.lblHorasPorFuncionario.Text = s;
                 }
 
-                if (TryItemTraducao(20,out s))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Horas, out s))
                 {
                     this.lblHorasFuncionario.Text = s;
                 }
@@ -95,7 +95,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                     this.lblValorHoras.Text = s;
                 }
 
-                if (TryItemTraducao(13,out s))
+                if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Valor, out s))
                 {
                     this.lblValorTotal.Text = s;
                 }

@@ -158,16 +158,16 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
       {
         string valor;
 
-        if (TryItemTraducao(18, out valor))
+        if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.TempoTrabalhadoPorFunc, out valor))
           lblTituloSubReport.Text = valor;
 
-        if (TryItemTraducao(19, out valor))
+        if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.HorasPorFuncionario, out valor))
           lblHorasPorFuncionario.Text = valor;
        
         if (TryItemTraducao(21, out valor))
           lblValorHoras.Text = valor;
 
-        if (TryItemTraducao(13, out valor))
+        if (TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Valor, out valor))
           lblValorTotal.Text = valor;
 
         // The output currency is appended whenever translations exist. For example, "Hours value"

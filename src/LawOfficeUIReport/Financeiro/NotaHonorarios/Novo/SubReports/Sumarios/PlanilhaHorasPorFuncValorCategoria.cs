@@ -82,12 +82,12 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             {
                 string traducao;
                 // When a translation item is missing, the designer text for that heading is kept.
-                if (this.TryItemTraducao(18, out traducao))
+                if (this.TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.TempoTrabalhadoPorFunc, out traducao))
                 {
                     ///Traduz o TExto do Titulo do Relatorio
                     this.lblTituloSubReport.Text = traducao;
                 }
-                if (this.TryItemTraducao(19, out traducao))
+                if (this.TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.HorasPorFuncionario, out traducao))
                 {
                     this.lblHorasPorFuncionario.Text = traducao;
                 }
@@ -95,7 +95,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                 {
                     this.lblValorHoras.Text = traducao;
                 }
-                if (this.TryItemTraducao(13, out traducao))
+                if (this.TryItemTraducao((int)TemplateHonorariosTraducao.IdentificadorItem.Valor, out traducao))
                 {
                     this.lblValorTotal.Text = traducao;
                 }
