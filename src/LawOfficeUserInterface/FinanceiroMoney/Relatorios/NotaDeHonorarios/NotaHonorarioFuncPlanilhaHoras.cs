@@ -1,6 +1,7 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
+using LawOfficeUserInterface.Financeiro.Honorarios.Report;
 
 namespace LawOfficeUserInterface.FinanceiroMoney.Relatorios.NotaDeHonorarios
 {
@@ -23,7 +24,7 @@ namespace LawOfficeUserInterface.FinanceiroMoney.Relatorios.NotaDeHonorarios
             // per-person subtotals; 2 shows the grand-total footer.
             switch (TipoSumario)
             {
-                case 1:
+                case TipoSumarioEnum.FuncionarioGrupo:
                     this.groupFooter1.Height = 0.21F;
                     this.groupFooter2.Height = 0.0F;
                     break;

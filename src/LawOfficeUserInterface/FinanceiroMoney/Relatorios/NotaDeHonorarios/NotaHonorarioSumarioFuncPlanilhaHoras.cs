@@ -1,4 +1,5 @@
 using System;
+using LawOfficeUserInterface.Financeiro.Honorarios.Report;
 
 namespace LawOfficeUserInterface.FinanceiroMoney.Relatorios.NotaDeHonorarios
 {
@@ -44,7 +45,7 @@ namespace LawOfficeUserInterface.FinanceiroMoney.Relatorios.NotaDeHonorarios
 		{
 			switch (TipoSumario)
 			{
-				case 1:
+				case TipoSumarioEnum.FuncionarioGrupo:
 					this.groupFooter2.Visible = false;
 					break;
 				case 2:

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Resources;
+using LawOfficeUserInterface.Financeiro.Honorarios.Report;
 
 namespace LawOfficeUserInterface.FinanceiroMoney.Relatorios.NotaDeHonorarios
 {
@@ -32,7 +33,7 @@ namespace LawOfficeUserInterface.FinanceiroMoney.Relatorios.NotaDeHonorarios
             // overall total footer, and any other value collapses both to zero height.
             switch (TipoSumario)
             {
-                case 1:
+                case TipoSumarioEnum.FuncionarioGrupo:
                     groupFooter1.Height = 0.18f;
                     groupFooter2.Height = 0;
                     break;
