@@ -48,8 +48,8 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.ResumoValo
 				string tmpString;
 
 				// Only the title depends on the grouping type: 1 uses item 22, 2 uses item 23 and
-				// anything else uses item 24. The amount and subtotal labels always use items 14
-				// and 15.
+				// anything else uses item 24. The amount and subtotal labels always use Textos7.Valor
+				// and Textos7.Subtotal.
 				switch (this.AgrupamentoDe)
 				{
 					case 1:
@@ -57,10 +57,10 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.ResumoValo
 							if (this.TryItemTraducao(22, out tmpString))
 								this.lblTituloServicos.Text = tmpString;
 
-							if (this.TryItemTraducao(14, out tmpString))
+							if (this.TryItemTraducao((int)lblSemanticaProduto.Textos7.Valor, out tmpString))
 								this.lblValorServicos.Text = tmpString;
 
-							if (this.TryItemTraducao(15, out tmpString))
+							if (this.TryItemTraducao((int)lblSemanticaProduto.Textos7.Subtotal, out tmpString))
 								this.lblSubTotalServicos.Text = tmpString;
 
 							break;
@@ -70,10 +70,10 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.ResumoValo
 							if (this.TryItemTraducao(23, out tmpString))
 								this.lblTituloServicos.Text = tmpString;
 
-							if (this.TryItemTraducao(14, out tmpString))
+							if (this.TryItemTraducao((int)lblSemanticaProduto.Textos7.Valor, out tmpString))
 								this.lblValorServicos.Text = tmpString;
 
-							if (this.TryItemTraducao(15, out tmpString))
+							if (this.TryItemTraducao((int)lblSemanticaProduto.Textos7.Subtotal, out tmpString))
 								this.lblSubTotalServicos.Text = tmpString;
 
 							break;
@@ -83,10 +83,10 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.ResumoValo
 							if (this.TryItemTraducao(24, out tmpString))
 								this.lblTituloServicos.Text = tmpString;
 
-							if (this.TryItemTraducao(14, out tmpString))
+							if (this.TryItemTraducao((int)lblSemanticaProduto.Textos7.Valor, out tmpString))
 								this.lblValorServicos.Text = tmpString;
 
-							if (this.TryItemTraducao(15, out tmpString))
+							if (this.TryItemTraducao((int)lblSemanticaProduto.Textos7.Subtotal, out tmpString))
 								this.lblSubTotalServicos.Text = tmpString;
 
 							break;
