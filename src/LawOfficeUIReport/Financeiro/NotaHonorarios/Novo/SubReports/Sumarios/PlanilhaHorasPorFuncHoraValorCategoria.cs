@@ -123,7 +123,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                     this.groupFooter2.Height = 0.21f;
                     break;
                 default:
-                    this.groupFooter2.Height = (float)0.0;
+                    this.groupFooter2.Height = 0f;
                     break;
 
 

@@ -75,7 +75,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                     break;
                 default:
                     //Resumo
-                    this.groupFooter2.Height = (float)0.00f;
+                    this.groupFooter2.Height = 0f;
                     break;
             }
             if (this.TraducaoXML != null)
