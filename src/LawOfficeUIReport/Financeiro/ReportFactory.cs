@@ -84,7 +84,6 @@ namespace LawOfficeUIReport.Financeiro
                     }
                     else
                     {
-                        var exportFilePath = exportPath;
                         // The folder is taken from the text before the last backslash. exportPath
                         // must therefore contain a backslash, or ExtraiPastaDoCaminho fails.
                         var exportFileDirectory = ReportFactory.ExtraiPastaDoCaminho(exportPath);
@@ -142,9 +141,9 @@ namespace LawOfficeUIReport.Financeiro
                             }
                         }
 
-                        // This writes the PDF to exportFilePath and overwrites an existing file
+                        // This writes the PDF to exportPath and overwrites an existing file
                         // there. The bytes are then read back from that file.
-                        export.Export(customReport.Document, exportFilePath);
+                        export.Export(customReport.Document, exportPath);
 
                         // The report is released and a full collection forced before reading the
                         // file. Large rendered documents are held until this point.
@@ -152,7 +151,7 @@ namespace LawOfficeUIReport.Financeiro
                         System.GC.Collect();
                         System.GC.WaitForPendingFinalizers();
 
-                        return ReportFactory.ReadFile(exportFilePath);
+                        return ReportFactory.ReadFile(exportPath);
                     }
                 }
 
@@ -220,7 +219,6 @@ namespace LawOfficeUIReport.Financeiro
                     }
                     else
                     {
-                        var exportFilePath = exportPath;
                         var exportFileDirectory = ReportFactory.ExtraiPastaDoCaminho(exportPath);
 
                         PdfExport export = new PdfExport();
@@ -230,9 +228,9 @@ namespace LawOfficeUIReport.Financeiro
 
                         customReport.Run();
 
-                        export.Export(customReport.Document, exportFilePath);
+                        export.Export(customReport.Document, exportPath);
 
-                        return ReportFactory.ReadFile(exportFilePath);
+                        return ReportFactory.ReadFile(exportPath);
 
                     }
                 }
@@ -248,8 +246,7 @@ namespace LawOfficeUIReport.Financeiro
         private static string ExtraiPastaDoCaminho(string fullPath)
         {
             int pos = fullPath.LastIndexOf("\\");
-            string retorno = fullPath.Substring(0, pos);
-            return retorno;
+            return fullPath.Substring(0, pos);
         }
 
 
@@ -547,11 +544,8 @@ namespace LawOfficeUIReport.Financeiro
                             pageIdx++;
                             string text = String.Format("@@@@ Page {0} of " + pageCount.ToString(), pageIdx);
 
-                            SizeF textBlock;
-                            textBlock = new SizeF();
-
                             // this gets the size of the paragraph to be enclosed as textBolock
-                            textBlock = page.MeasureParagraphHeight(text, page.Width, page.Font,
+                            SizeF textBlock = page.MeasureParagraphHeight(text, page.Width, page.Font,
                             StringFormat.GenericTypographic);
 
                             // centers the text horizontally on the page
