@@ -154,11 +154,11 @@ namespace LawOfficeUIReport.Common
                     {
                         // One attachment per report run, so any pages after the first one of that
                         // attachment are not shown.
-                        var anexosDespesaRepport = new LawOfficeUIReport.Financeiro.NotaDespesas.Anexos.AnexosImagemRetrato(0,new[] {item});
-                        anexosDespesaRepport.PageSettings = report.PageSettings;
-                        anexosDespesaRepport.Run();
-                        cparViewer.Document.Pages.Add(anexosDespesaRepport.Document.Pages[0]);
-                        anexosDespesaRepport = null;
+                        var anexosDespesaReport = new LawOfficeUIReport.Financeiro.NotaDespesas.Anexos.AnexosImagemRetrato(0,new[] {item});
+                        anexosDespesaReport.PageSettings = report.PageSettings;
+                        anexosDespesaReport.Run();
+                        cparViewer.Document.Pages.Add(anexosDespesaReport.Document.Pages[0]);
+                        anexosDespesaReport = null;
                     }
                     catch (Exception ex)
                     {
@@ -180,7 +180,7 @@ namespace LawOfficeUIReport.Common
 
         private static DataDynamics.ActiveReports.Viewer.Viewer CreateViewer()
         {
-            DataDynamics.ActiveReports.Viewer.Viewer v = new DataDynamics.ActiveReports.Viewer.Viewer();
+            DataDynamics.ActiveReports.Viewer.Viewer viewer = new DataDynamics.ActiveReports.Viewer.Viewer();
 
             var buttonPdf = new DataDynamics.ActiveReports.Toolbar.Button()
             {
@@ -189,9 +189,9 @@ namespace LawOfficeUIReport.Common
                 Caption = "PDF",
                 Id = _PDFExportButtonId,
                 ButtonStyle = default(DataDynamics.ActiveReports.Toolbar.ButtonStyle),
-                ImageIndex = v.Toolbar.Images.Images.Add(_PDFIcon, System.Drawing.Color.Transparent)
+                ImageIndex = viewer.Toolbar.Images.Images.Add(_PDFIcon, System.Drawing.Color.Transparent)
             };
-            v.Toolbar.Tools.Add(buttonPdf);
+            viewer.Toolbar.Tools.Add(buttonPdf);
 
             var buttonXls = new DataDynamics.ActiveReports.Toolbar.Button()
             {
@@ -200,21 +200,21 @@ namespace LawOfficeUIReport.Common
                 Caption = "XLS",
                 ButtonStyle = default(DataDynamics.ActiveReports.Toolbar.ButtonStyle),
                 Id = _XLSExportButtonId,
-                ImageIndex = v.Toolbar.Images.Images.Add(_XLSIcon, System.Drawing.Color.Transparent)
+                ImageIndex = viewer.Toolbar.Images.Images.Add(_XLSIcon, System.Drawing.Color.Transparent)
             };
-            v.Toolbar.Tools.Add(buttonXls);
+            viewer.Toolbar.Tools.Add(buttonXls);
 
-            v.Localize = new System.Resources.ResourceManager("LawOfficeUserInterface.Resources.ActiveReportsLocalization", typeof(Viewer).Assembly);
+            viewer.Localize = new System.Resources.ResourceManager("LawOfficeUserInterface.Resources.ActiveReportsLocalization", typeof(Viewer).Assembly);
             // Built-in toolbar tools are addressed by position. Indices 23, 8 and 9 depend on the
             // order of the viewer's default tools and the two export buttons added above.
-            v.Toolbar.Tools[23].ToolTip = "Anotações";
-            v.Toolbar.Tools[8].Enabled = false;
-            v.Toolbar.Tools[8].Visible = false;
-            v.Toolbar.Tools[9].Enabled = false;
-            v.Toolbar.Tools[9].Visible = false;
-            v.ToolClick += new ToolClickEventHandler(viewer_ToolClick);
+            viewer.Toolbar.Tools[23].ToolTip = "Anotações";
+            viewer.Toolbar.Tools[8].Enabled = false;
+            viewer.Toolbar.Tools[8].Visible = false;
+            viewer.Toolbar.Tools[9].Enabled = false;
+            viewer.Toolbar.Tools[9].Visible = false;
+            viewer.ToolClick += new ToolClickEventHandler(viewer_ToolClick);
 
-            return v;
+            return viewer;
         }
 
         private static void viewer_ToolClick(object sender, ToolClickEventArgs e)

@@ -604,10 +604,10 @@ namespace LawOfficeUIReport.Financeiro
                     {
                         // The 1 MB value is only the initial capacity and the stream grows as
                         // needed. ToArray copies the bytes before the stream is disposed.
-                        using (var fsOutput = new MemoryStream(1048576))
+                        using (var pngOutput = new MemoryStream(1048576))
                         {
                             PageDevice deviceOutput = new PngDevice(new Aspose.Pdf.Devices.Resolution(300));
-                            deviceOutput.Process(doc.Pages[pageNum], fsOutput);
+                            deviceOutput.Process(doc.Pages[pageNum], pngOutput);
 
                             lstReturn.Add(new MAnexoComBytes
                             {
@@ -615,14 +615,14 @@ namespace LawOfficeUIReport.Financeiro
                                 cdArquivista = anexo.cdArquivista,
                                 cdDespesa = anexo.cdDespesa,
                                 cdProcesso = anexo.cdProcesso,
-                                dnArquivo = fsOutput.ToArray(),
+                                dnArquivo = pngOutput.ToArray(),
                                 dsNome = System.IO.Path.GetFileNameWithoutExtension(anexo.dsNomeArquivo) + "_page" + pageNum.ToString(),
                                 dsTipoConteudo = anexo.dsTipoConteudo,
                                 dtAnexo = anexo.dtAnexo,
                                 dtArquivamento = anexo.dtArquivamento,
                                 dsNomeArquivo = System.IO.Path.GetFileNameWithoutExtension(anexo.dsNomeArquivo) + ".png"
                             });
-                            fsOutput.Close();
+                            pngOutput.Close();
                         }
                     }
 

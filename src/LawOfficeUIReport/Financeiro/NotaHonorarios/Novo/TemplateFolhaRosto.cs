@@ -106,8 +106,8 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo
 
             // Instructions and notes are only wired up when the data source yielded at least one
             // NOTA node. Otherwise both subreports keep a null Report.
-            XmlNode xmlInstructions = XMLDataSource.NodeList.Count > 0 ? XMLDataSource.NodeList[0] : null;
-            if (xmlInstructions != null)
+            XmlNode primeiraNota = XMLDataSource.NodeList.Count > 0 ? XMLDataSource.NodeList[0] : null;
+            if (primeiraNota != null)
             {
                 subInstructions.DataField = "./INSTRUCOES/PARAPAGAMENTO";
                 subInstructions.Report = new LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Instructions.InstructionsTemplate() { ModeloAUtilizar = this.ModeloAUtilizar, Parametros = this.Parametros };

@@ -69,7 +69,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 
             //ordenação dos sumários            
             String parametros = itens.ParentNode.ParentNode.Attributes["parametros"].Value;
-            int ordenacao;
+            int agrupar;
             bool existeAgrupamento = false;
             // The SUMFUNCVDH flag in the note's parameters switches the order to hourly rate,
             // highest first.
@@ -81,7 +81,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                 {
                     // Only AGRUPAR equal to 1 counts as grouped. Non-numeric text counts as not
                     // grouped.
-                    if (int.TryParse(itens.ChildNodes[i]["AGRUPAR"].InnerText, out ordenacao) && ordenacao == 1)
+                    if (int.TryParse(itens.ChildNodes[i]["AGRUPAR"].InnerText, out agrupar) && agrupar == 1)
                     {
                         existeAgrupamento = true;
                         break;
@@ -96,12 +96,12 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
                 {
                     //cria uma lista que será manipulada para ordenar       
                     
-                    foreach (XmlNode listaPorFuncionario in report.XMLDataSource.NodeList)
+                    foreach (XmlNode linhaFuncionario in report.XMLDataSource.NodeList)
                     {
                         // Rows are cloned (deep copy, same owner document) because itens.RemoveAll
                         // below detaches the originals, and the clones are appended back in the
                         // new order.
-                        listaPorProfissionais.Add(listaPorFuncionario.Clone());
+                        listaPorProfissionais.Add(linhaFuncionario.Clone());
 
                         if (!ordenarPorValHoraDesc)
                         {
@@ -137,7 +137,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
 			{
 				for (int i = 0; i < itens.ChildNodes.Count; i++)
 				{
-					if (int.TryParse(itens.ChildNodes[i]["AGRUPAR"].InnerText, out ordenacao) && ordenacao == 1)
+					if (int.TryParse(itens.ChildNodes[i]["AGRUPAR"].InnerText, out agrupar) && agrupar == 1)
 					{
 						// groupHeader1 groups on NOME, so writing the category into NOME merges
 						// every grouped row of one category into one footer line with one minute

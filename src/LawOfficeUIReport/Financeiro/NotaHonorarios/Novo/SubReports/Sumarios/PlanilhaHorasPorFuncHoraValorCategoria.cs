@@ -29,12 +29,12 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
         {
             PlanilhaHorasPorFuncHoraValorCategoria objTemplate = (PlanilhaHorasPorFuncHoraValorCategoria)sender;
             //Planilha XML
-            XmlDocument XDocument = (objTemplate.XMLDataSource.NodeList[0]["VALOR"].OwnerDocument);
+            XmlDocument xmlDoc = (objTemplate.XMLDataSource.NodeList[0]["VALOR"].OwnerDocument);
 
             //Buscando sumarios do xml
             XmlNode SumariosPorPlanilhaTarefas =
-                XDocument.SelectSingleNode("NOTAS/NOTA/HONORARIOS/SUMARIOPORFUNCIONARIO");
-            string cParamNota = XDocument.SelectSingleNode("NOTAS/NOTA").Attributes["parametros"].Value;
+                xmlDoc.SelectSingleNode("NOTAS/NOTA/HONORARIOS/SUMARIOPORFUNCIONARIO");
+            string cParamNota = xmlDoc.SelectSingleNode("NOTAS/NOTA").Attributes["parametros"].Value;
 
             
 

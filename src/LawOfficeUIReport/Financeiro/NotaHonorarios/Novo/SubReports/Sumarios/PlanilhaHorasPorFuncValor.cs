@@ -69,14 +69,14 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
     
     private void NotaHonorarioFuncPlanilhaHoras_DataInitialize(object sender, EventArgs e)
     {
-      PlanilhaHorasPorFuncValor superReport = (PlanilhaHorasPorFuncValor)sender;
+      PlanilhaHorasPorFuncValor relatorio = (PlanilhaHorasPorFuncValor)sender;
 
       // This needs at least one record, because the owning document is reached through the first
       // node.
-      XmlDocument xmlDoc = superReport.XMLDataSource.NodeList[0]["VALOR"].OwnerDocument;
-      XmlNode buscaLista = superReport.XMLDataSource.NodeList[0].ParentNode;
+      XmlDocument xmlDoc = relatorio.XMLDataSource.NodeList[0]["VALOR"].OwnerDocument;
+      XmlNode sumarioPorFuncionario = relatorio.XMLDataSource.NodeList[0].ParentNode;
 
-      string parametros = buscaLista.ParentNode.ParentNode.Attributes["parametros"].Value;
+      string parametros = sumarioPorFuncionario.ParentNode.ParentNode.Attributes["parametros"].Value;
       // SUMFUNCVDH in the note's parametros switches the order to descending VALORVENDA.
       bool classificacao = parametros != null && parametros.Contains("SUMFUNCVDH");
       int agrupar;
@@ -84,9 +84,9 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
       bool SumarioHierarquico = false;
       // If any row has AGRUPAR equal to 1, the summary is re-sorted by category even without the
       // value flag. A non-numeric AGRUPAR counts as not grouped.
-      for (int i = 0; i < buscaLista.ChildNodes.Count; i++)
+      for (int i = 0; i < sumarioPorFuncionario.ChildNodes.Count; i++)
       {
-        if (int.TryParse(buscaLista.ChildNodes[i]["AGRUPAR"].InnerText, out agrupar))
+        if (int.TryParse(sumarioPorFuncionario.ChildNodes[i]["AGRUPAR"].InnerText, out agrupar))
           if (agrupar == 1)
           {
             SumarioHierarquico = true;
@@ -98,7 +98,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
         if (sender is PlanilhaHorasPorFuncValor)
         {
           //ordena a lista para ser utilizada e inserida novamente no sumario
-          foreach (XmlNode item in superReport.XMLDataSource.NodeList)
+          foreach (XmlNode item in relatorio.XMLDataSource.NodeList)
           {
             //Clonando os itens necessarios.
             listaPorProfissionais.Add(item.Clone());
@@ -115,29 +115,29 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
           }
 
           //Removendo todos os nós dos funcionários no sumário para ser inseridos de forma ordenada.
-          buscaLista.RemoveAll();
+          sumarioPorFuncionario.RemoveAll();
 
           foreach (XmlNode itemClone in listaPorProfissionaisOrdenada)
           {
-            buscaLista.AppendChild(itemClone);
+            sumarioPorFuncionario.AppendChild(itemClone);
           }
 
         }
       }
 
-      for (int i = 0; i < buscaLista.ChildNodes.Count; i++)
+      for (int i = 0; i < sumarioPorFuncionario.ChildNodes.Count; i++)
       {
-        if (int.TryParse(buscaLista.ChildNodes[i]["AGRUPAR"].InnerText, out agrupar))
+        if (int.TryParse(sumarioPorFuncionario.ChildNodes[i]["AGRUPAR"].InnerText, out agrupar))
           if (agrupar == 1)
           {
             // groupHeader1 breaks on NOME, so grouped rows take the category as their name.
             // Adjacent rows of one category then sum into a single footer line.
-            buscaLista.ChildNodes[i]["NOME"].InnerText = buscaLista.ChildNodes[i]["CATEGORIA"].InnerText;
+            sumarioPorFuncionario.ChildNodes[i]["NOME"].InnerText = sumarioPorFuncionario.ChildNodes[i]["CATEGORIA"].InnerText;
           }
       }
       // The report is rebound to the reordered and renamed children, or it would still read the
       // old nodes.
-      superReport.XMLDataSource.NodeList = buscaLista.ChildNodes;
+      relatorio.XMLDataSource.NodeList = sumarioPorFuncionario.ChildNodes;
 
       // The grand total footer shows only for the two summary types. Any other value collapses it
       // to zero height.

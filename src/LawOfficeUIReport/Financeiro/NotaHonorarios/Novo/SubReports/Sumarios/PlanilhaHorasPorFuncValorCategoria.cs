@@ -144,9 +144,9 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports.Sumarios
             {
                 // Integer division on an int, e.g. 135 minutes gives "02:15"; 6000 minutes gives
                 // "100:00", since 00 pads but never truncates.
-                decimal qtdMinutosInt = decimal.Truncate(this.QtdMinutosReport / 60);
+                decimal horas = decimal.Truncate(this.QtdMinutosReport / 60);
                 decimal minutosRest = decimal.Truncate(this.QtdMinutosReport % 60);
-                return String.Format("{0:00}:{1:00}", qtdMinutosInt, minutosRest);
+                return String.Format("{0:00}:{1:00}", horas, minutosRest);
             }
         }
 
