@@ -121,8 +121,8 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             // Summary-of-values totals count toward the contract total only when the fetch step
             // found RESUMOSERVICOS/VALOR for this contract's ID. idContrato is the one set by
             // detail_Format.
-            if (_hashOfContratos.ContainsKey(idContrato) &&  true == _hashOfContratos[idContrato]
-                && subResumoValores.Report is ITemplateDetalheValorMinutos)
+            bool contratoTemResumo = _hashOfContratos.ContainsKey(idContrato) && _hashOfContratos[idContrato];
+            if (contratoTemResumo && subResumoValores.Report is ITemplateDetalheValorMinutos)
             {
                 subReportValue += ((ITemplateDetalheValorMinutos)(subResumoValores.Report)).ValorTotalReport;
                 minutos += ((ITemplateDetalheValorMinutos)( subResumoValores.Report )).QtdMinutosReport;
@@ -164,7 +164,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                     // In contract grouping the value box is hidden only when no matter so far had
                     // a values summary and this contract has no summary section. The minutes box
                     // moves right into the freed space.
-                    if (TemCasosComResumoValores == 0 && !(_hashOfContratos.ContainsKey(idContrato) && _hashOfContratos[idContrato]))
+                    if (TemCasosComResumoValores == 0 && !contratoTemResumo)
                     {
                         txtGrandTotalMinutos.Left = PrintWidth - txtGrandTotalMinutos.Width - 0.01f;
                         txtGrandTotalMinutos.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;

@@ -128,6 +128,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             // Hidden box bound to @NRO. It gives the footer the same key FetchData used for
             // casoTemDetalheResumoValor.
             var id_caso = (this.txtFooterIDCaso.Text);
+            bool casoTemResumo = casoTemDetalheResumoValor.ContainsKey(id_caso) && casoTemDetalheResumoValor[id_caso];
             
             // Each contribution goes both to the running report totals and to this case's own vr
             // and minTot.
@@ -143,7 +144,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
             // The summary subreport is counted only when its case was recorded as having summary
             // nodes. A case without an NRO attribute is never recorded, so its summary is not
             // added.
-            if( (casoTemDetalheResumoValor.ContainsKey(id_caso) && casoTemDetalheResumoValor[id_caso]) && subResumoValores.Report is ITemplateDetalheValorMinutos)
+            if( casoTemResumo && subResumoValores.Report is ITemplateDetalheValorMinutos)
             {
                 ValorTotalReport += ((ITemplateDetalheValorMinutos)subResumoValores.Report).ValorTotalReport;
                 vr += ((ITemplateDetalheValorMinutos)subResumoValores.Report).ValorTotalReport;
@@ -190,7 +191,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                 case (int)GrupamentoPorCasoContrato.GrupamentoContrato:
                     // With no summary section the value box is hidden, and the minutes box moves
                     // to the right edge where the value would have been.
-                    if (!(casoTemDetalheResumoValor.ContainsKey(id_caso) && casoTemDetalheResumoValor[id_caso]))
+                    if (!casoTemResumo)
                     {
                         txtGrandTotalMinutos.Left = PrintWidth - txtGrandTotalMinutos.Width - 0.01f;
                         txtGrandTotalValor.Visible = false;

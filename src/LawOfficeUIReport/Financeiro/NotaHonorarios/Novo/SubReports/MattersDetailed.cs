@@ -270,19 +270,18 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
 
             // Se o relatório foi aberto e prepareReport ele está carregado
             // apesar de não estar visível
-            if (subResumoValores.Report is ITemplateDetalheValorMinutos)
+            // The summary's totals count only when its data source has rows, so an empty
+            // summary adds nothing. The cast expects an XMLDataSource and throws for any other
+            // data source type.
+            bool temResumoValores = subResumoValores.Report is ITemplateDetalheValorMinutos
+                && ((XMLDataSource)subResumoValores.Report.DataSource).Count > 0;
+            if (temResumoValores)
             {
-                // The summary's totals count only when its data source has rows, so an empty
-                // summary adds nothing. The cast expects an XMLDataSource and throws for any other
-                // data source type.
-                if (((XMLDataSource)subResumoValores.Report.DataSource).Count > 0)
-                {
-                    ValorTotalReport += ((ITemplateDetalheValorMinutos)subResumoValores.Report).ValorTotalReport;
-                    valorTotal += ((ITemplateDetalheValorMinutos)subResumoValores.Report).ValorTotalReport;
+                ValorTotalReport += ((ITemplateDetalheValorMinutos)subResumoValores.Report).ValorTotalReport;
+                valorTotal += ((ITemplateDetalheValorMinutos)subResumoValores.Report).ValorTotalReport;
 
-                    QtdMinutosReport += ((ITemplateDetalheValorMinutos)subResumoValores.Report).QtdMinutosReport;
-                    grandTotalMinutos += ((ITemplateDetalheValorMinutos)subResumoValores.Report).QtdMinutosReport;
-                }
+                QtdMinutosReport += ((ITemplateDetalheValorMinutos)subResumoValores.Report).QtdMinutosReport;
+                grandTotalMinutos += ((ITemplateDetalheValorMinutos)subResumoValores.Report).QtdMinutosReport;
             }
 
             txtGrandTotalValor.Value = valorTotal;
@@ -325,7 +324,7 @@ namespace LawOfficeUIReport.Financeiro.NotaHonorarios.Novo.SubReports
                 case (int)GrupamentoPorCasoContrato.GrupamentoContrato: // relatório de apenas carga
                     // When the matter has a values summary, the designed positions are used. Otherwise
                     // the minutes box takes the right-edge slot of the hidden value box.
-                    if (((XMLDataSource)subResumoValores.Report.DataSource).Count == 0)
+                    if (!temResumoValores)
                     {
                         txtGrandTotalMinutos.Left = PrintWidth - txtGrandTotalMinutos.Width - 0.01f;
                         txtGrandTotalValor.Visible = false;
